@@ -406,8 +406,8 @@ public class AudioManager : MonoBehaviour
 
     private void OnGameStarted(float delay)
     {
-        // InfiniteRun and Finale start without the challenge-change cinematic sound.
-        if (ChallengeManager.instance.GetCurrentChallenge() != eChallenges.InfiniteRun && ChallengeManager.instance.GetCurrentChallenge() != eChallenges.Finale)
+        // Endless and Finale start without the challenge-change cinematic sound.
+        if (ChallengeManager.instance.GetCurrentChallenge() != eChallenges.Endless && ChallengeManager.instance.GetCurrentChallenge() != eChallenges.Finale)
         {
             StartCoroutine(PlaySoundEffect(cinematicsSFXData.ChallengeChangeStart, noCooldown: true));
         }

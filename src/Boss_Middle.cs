@@ -2,7 +2,6 @@ using DG.Tweening;
 using Lean.Touch;
 using System;
 using System.Collections;
-using DarkTonic.MasterAudio;
 using UnityEngine;
 
 public class Boss_Middle : Boss

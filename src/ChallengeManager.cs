@@ -138,11 +138,11 @@ public class ChallengeManager : MonoBehaviour
     private void UpdateAmountCompletedChallenges()
     {
         int count = 0;
-        // The loop walks every enum value below ChallengeCount and casts each index back to
+        // The loop walks every enum value below Count and casts each index back to
         // eChallenges, so the total depends on the enum order. A new challenge placed after
-        // ChallengeCount is never counted, and a value without a case in IsChallengeCompleted logs
+        // Count is never counted, and a value without a case in IsChallengeCompleted logs
         // a message and counts as not completed.
-        for (int i = 0; i < (int)eChallenges.ChallengeCount; ++i)
+        for (int i = 0; i < (int)eChallenges.Count; ++i)
         {
             if (IsChallengeCompleted((eChallenges)i))
                 ++count;

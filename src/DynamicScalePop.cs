@@ -80,9 +80,9 @@ public class DynamicScalePop : MonoBehaviour
     #region callbacks
     private void OnScoreUpdated(int score)
     {
-        // Score pops happen only in Scoring challenges or when no challenge is set.
+        // Score pops happen only in Scoring challenges or in Endless.
         if (ChallengeCustomObjectives.currentChallengeType == eChallengType.Scoring
-            || ChallengeCustomObjectives.currentChallengeType == eChallengType.None)
+            || ChallengeCustomObjectives.currentChallengeType == eChallengType.Endless)
         {
             StartCoroutine(PopScaleIn());
         }

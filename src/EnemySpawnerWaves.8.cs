@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class EnemySpawnerWaves : MonoBehaviour
+public partial class EnemySpawnerWaves : MonoBehaviour
 {
     /// <summary>
     /// Unit directions on the right half circle, spaced 11.25 degrees apart from straight up to

@@ -1,31 +1,6 @@
 using UnityEngine;
 
-public class EnemySpawnerWaves : MonoBehaviour{ 
-	public static float Swipe_Distance;
-	
-	/// <summary>
-	/// Each direction is (sin θ, -cos θ, 0) for an angle θ in degrees, so every vector has length
-	/// 1. θ = 0 would be straight down, 90 is +x, 180 is straight up. For example, 5° gives about
-	/// (0.087, -0.996, 0).
-	/// </summary>
-	private static Vector3 TOP_TOP_RIGHT2  = new Vector3(Mathf.Sin (2f * Mathf.Deg2Rad), -Mathf.Cos (2f * Mathf.Deg2Rad), 0);
-	private static Vector3 TOP_TOP_RIGHT   = new Vector3(Mathf.Sin (5f * Mathf.Deg2Rad), -Mathf.Cos (5f * Mathf.Deg2Rad), 0);
-	private static Vector3 TOP_TOP_RIGHT0_5= new Vector3(Mathf.Sin (20f * Mathf.Deg2Rad), -Mathf.Cos (20f * Mathf.Deg2Rad), 0);
-	
-	private static Vector3 TOP_RIGHT = new Vector3(Mathf.Sin (45f * Mathf.Deg2Rad), -Mathf.Cos (45f * Mathf.Deg2Rad), 0);
-	private static Vector3 TOP_RIGHT_RIGHT0_5= new Vector3(Mathf.Sin (70f * Mathf.Deg2Rad), -Mathf.Cos (70f * Mathf.Deg2Rad), 0);
-	private static Vector3 TOP_RIGHT_RIGHT = new Vector3(Mathf.Sin (85f * Mathf.Deg2Rad), -Mathf.Cos (85f * Mathf.Deg2Rad), 0);
-	private static Vector3 TOP_RIGHT_RIGHT2= new Vector3(Mathf.Sin (88f * Mathf.Deg2Rad), -Mathf.Cos (88f * Mathf.Deg2Rad), 0);
-
-	private static Vector3 BOT_RIGHT_RIGHT2= new Vector3(Mathf.Sin (92f * Mathf.Deg2Rad), -Mathf.Cos (92f * Mathf.Deg2Rad), 0);
-	private static Vector3 BOT_RIGHT_RIGHT = new Vector3(Mathf.Sin (95f * Mathf.Deg2Rad), -Mathf.Cos (95f * Mathf.Deg2Rad), 0);
-	private static Vector3 BOT_RIGHT_RIGHT0_5= new Vector3(Mathf.Sin (110f * Mathf.Deg2Rad), -Mathf.Cos (110f * Mathf.Deg2Rad), 0);
-	private static Vector3 BOT_RIGHT = new Vector3(Mathf.Sin (130* Mathf.Deg2Rad), -Mathf.Cos (130* Mathf.Deg2Rad), 0);
-	
-	private static Vector3 BOT_BOT_RIGHT0_5= new Vector3(Mathf.Sin (160f * Mathf.Deg2Rad), -Mathf.Cos (160f * Mathf.Deg2Rad), 0);
-	private static Vector3 BOT_BOT_RIGHT = new Vector3(Mathf.Sin (175f * Mathf.Deg2Rad), -Mathf.Cos (175f * Mathf.Deg2Rad), 0);
-	private static Vector3 BOT_BOT_RIGHT2= new Vector3(Mathf.Sin (178f * Mathf.Deg2Rad), -Mathf.Cos (178f * Mathf.Deg2Rad), 0);
-	
+public partial class EnemySpawnerWaves : MonoBehaviour{ 
 	public static Vector3 GetRandomSpawnPosition(bool left){
 		Vector3 pos = Vector3.right;
 		// The integer overload excludes the upper bound, so the result is 0 to 14. That gives 15
@@ -63,7 +38,7 @@ public class EnemySpawnerWaves : MonoBehaviour{
 		{
 			// All five offsets are unit vectors, so the point is always Swipe_Distance from the
 			// target. For example, with Swipe_Distance 2, case 1 on the right gives the target
-			// plus about (1.41, -1.41, 0).
+			// plus about (1.41, 1.41, 0).
 			case 0: return targetP + Vector3.up*Swipe_Distance;
 			// sign mirrors only the x part for the left target, as GetRandomSpawnPosition does.
 			case 1: return targetP + new Vector3(sign*TOP_RIGHT.x, TOP_RIGHT.y, TOP_RIGHT.z)*Swipe_Distance;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CustomDebug;
 using DG.Tweening;
 using UnityEngine;
 using Random = UnityEngine.Random;

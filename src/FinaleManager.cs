@@ -367,7 +367,7 @@ public class FinaleManager : MonoBehaviour
         {
             if (ChallengeManager.instance.IsChallengeCompleted((eChallenges)i)
                 && i != (int)eChallenges.Rainbow && i != (int)eChallenges.Tutorial &&
-                i != (int)eChallenges.Endless && i != (int)eChallenges.Blur)
+                i != (int)eChallenges.Endless && i != (int)eChallenges.Count)
             {
                 _completedChallenges.Add((eChallenges)i);
             }

@@ -1,6 +1,5 @@
 using DG.Tweening;
 using UnityEngine;
-using Stores;
 
 public class InactiveOnDesktop : MonoBehaviour
 {

@@ -1,6 +1,4 @@
 using UnityEngine;
-using norlavan;
-using Managers;
 
 public class MidScreenFXManager : MonoBehaviour
 {
@@ -86,7 +84,7 @@ public class MidScreenFXManager : MonoBehaviour
     void EvaluateFXType()
     {
         // The palette is read but not used; the choice is always DefaultFX.
-        ColorPalette colorPalette = GameManager.instance.GetPaletteManager().GetColorPalette();
+        eColorPalettes colorPalette = GameManager.instance.GetPaletteManager().GetColorPalette();
 
         ChangeFX(eFXTypes.DefaultFX);
     }

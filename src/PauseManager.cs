@@ -143,7 +143,7 @@ public class PauseManager : MonoBehaviour
         eChallenges challenge = ChallengeManager.instance.GetCurrentChallenge();
         // While not paused, pausing is refused outright when no challenge is running or during the
         // Finale. Once paused, this check is skipped so unpausing always works.
-        if(!Paused && (challenge == eChallenges.NONE || challenge == eChallenges.Finale))
+        if(!Paused && (!GameManager.instance.GetIsGameStarted() || challenge == eChallenges.Finale))
         {
             return;
         } 

@@ -1,0 +1,20 @@
+// The start: builds the scene, then runs typed lines from standard input until `quit` or its end.
+using System;
+using UnityEngine;
+
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        Debug.Output = Console.Error;
+        var host = GameHost.Start(args.Length > 0 ? args[0] : null);
+        string line;
+        while ((line = Console.ReadLine()) != null)
+        {
+            string output = host.Execute(line);
+            if (output == null || Application.quitRequested) break;
+            Console.Write(output);
+        }
+        return 0;
+    }
+}

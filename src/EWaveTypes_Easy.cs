@@ -1,0 +1,42 @@
+/// <summary>
+/// The easy wave patterns, one per case of EnemySpawnerWaves.GetEasyWaveType (EnemySpawnerWaves.2.cs), in table order.
+/// </summary>
+public enum EWaveTypes_Easy
+{
+    OnlyOneClick_3Directions_1,
+    OnlyOneClick_3Directions_2,
+    OnlyOneClick_3Directions_3,
+    OnlyOneClick_3Directions_4,
+    OnlyOneClick_4Spawn_1,
+    OnlyOneClick_4Spawn_2,
+    OnlyOneClick_4Spawn_3,
+    OnlyOneClick_4Spawn_4,
+    OnlyRings_One,
+    OnlyRings_OneTwo,
+    OnlyRings_OneTwoOne,
+    OnlyRings_BothSides,
+    OnlyMultiClick_2Spawn_1,
+    OnlyMultiClick_2Spawn_2,
+    OnlySwipe_1,
+    OnlySwipe_2,
+    OnlySwipe_3,
+    OnlySwipe_4,
+    OnlySwipe_5,
+    OnlySwipe_6,
+    OnlySwipe_7,
+    Combo_SwipeOneClick_1,
+    Combo_SwipeOneClick_2,
+    Combo_SwipeOneClick_3,
+    Combo_SwipeOneClick_4,
+    Combo_SwipeAndRing_1,
+    Combo_SwipeAndRing_2,
+    Combo_SwipeAndRing_3,
+    Combo_OneClickThenRing_1,
+    Combo_OneClickThenRing_2,
+    Combo_OneClickThenRing_3,
+    Combo_OneClickThenRing_4,
+    Combo_MultiOneClick_1,
+    Combo_MultiOneClick_2,
+    Combo_MultiOneClick_3,
+    Combo_MultiClickRing_1
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// The Mirror wave patterns, one per case of EnemySpawnerWaves.GetMirrorWaveType (EnemySpawnerWaves.8.cs), in table order.
+/// </summary>
+public enum EwaveTypes_Mirror
+{
+    MirrorRings1,
+    MirrorRings2
+}

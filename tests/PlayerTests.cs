@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using Xunit;
+
+public class PlayerTests
+{
+    /// <summary>Starts a Stage1 run from the menu and waits for the player to spawn.</summary>
+    static GameHost StartRun()
+    {
+        var host = GameHost.Start();
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        MenuManager.instance.Button_Play();
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 10);
+        return host;
+    }
+
+    static void WaitFor(GameHost host, Func<bool> condition, float seconds)
+    {
+        for (float t = 0; t < seconds && !condition(); t += GameHost.FrameTime)
+            host.Wait(GameHost.FrameTime);
+        Assert.True(condition());
+    }
+
+    [Fact]
+    public void TouchOnTheOtherSideMovesThePlayer()
+    {
+        var host = StartRun();
+        Assert.False(PlayerManager.isLeft);
+
+        host.Execute("down -3.5 4");
+        Assert.True(PlayerManager.instance.IsMoving);
+        Assert.Contains("SFXPlayerMoveStart", host.Look());
+
+        host.Execute("up");
+        host.Wait(0.25f);
+        Assert.True(PlayerManager.isLeft);
+        Assert.False(PlayerManager.instance.IsMoving);
+        Assert.Contains("player: alive on the left", host.Look());
+        Assert.True(UnityEngine.GameObject.Find("MoveFlash").GetComponentInChildren<UnityEngine.SpriteRenderer>().color.a > 0f);
+    }
+
+    [Fact]
+    public void EnemyReachingThePlayerCostsALifeAndRestartsTheChallenge()
+    {
+        var host = StartRun();
+
+        WaitFor(host, () => !PlayerManager.instance.IsAlive, 30);
+        Assert.Equal(4, GameManager.instance.SeemlessLivesLeft);
+        host.Wait(0.1f);
+        Assert.DoesNotContain("enemy:", host.Look());
+
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 3);
+        Assert.Equal(eChallenges.Stage1, ChallengeManager.instance.GetCurrentChallenge());
+        Assert.True(GameManager.instance.GetIsGameStarted());
+    }
+
+    [Fact]
+    public void LosingTheLastLifeMovesToAnotherChallenge()
+    {
+        var host = GameHost.Start();
+        ChallengeManager.instance.challengeData.CompletedIntro = true;
+        ChallengeManager.instance.challengeData.Swipes = true;
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        MenuManager.instance.Button_Play();
+
+        for (int life = 5; life > 0; life--)
+        {
+            WaitFor(host, () => PlayerManager.instance.IsAlive, 10);
+            WaitFor(host, () => !PlayerManager.instance.IsAlive, 30);
+        }
+
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 10);
+        Assert.Equal(eChallenges.Swipes, ChallengeManager.instance.GetCurrentChallenge());
+        Assert.Equal(5, GameManager.instance.SeemlessLivesLeft);
+    }
+
+    [Fact]
+    public void ReturningToTheMenuFromPauseKillsThePlayerWithoutALife()
+    {
+        var host = StartRun();
+
+        int livesUpdates = 0;
+        Action<int> onLives = lives => livesUpdates++;
+        GameManager.OnSeemlessLivesUpdated += onLives;
+        try
+        {
+            host.Execute("key escape");
+            Assert.True(PauseManager.Paused);
+            Stubs.Engine.AllGameObjects.Select(g => g.GetComponent<PauseManager>()).First(p => p != null).BackToMenu();
+
+            Assert.False(PlayerManager.instance.IsAlive);
+            host.Wait(3);
+            Assert.False(PlayerManager.instance.IsAlive);
+            Assert.False(GameManager.instance.GetIsGameStarted());
+            Assert.Equal(0, livesUpdates);
+        }
+        finally
+        {
+            GameManager.OnSeemlessLivesUpdated -= onLives;
+        }
+    }
+}
