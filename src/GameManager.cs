@@ -387,8 +387,8 @@ public class GameManager : MonoBehaviour
         // has run.
         SendOptionsAdsEvent();
         SendOptionsHighPerfEvent();
-        SendOptionsSoundsEvent();
-        SendOptionsMusicEvent();
+        SendOptionsSoundsEvent(false);
+        SendOptionsMusicEvent(false);
         SendOptionsLanguageEvent();
 
 

@@ -100,3 +100,19 @@ public class PlayerTests
         }
     }
 }
+public class PlayerDebug
+{
+    [Fact]
+    public void Dbg()
+    {
+        var host = GameHost.Start();
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        MenuManager.instance.Button_Play();
+        for (int i = 0; i < 2000 && !(PlayerManager.instance.IsAlive); i++) host.Wait(GameHost.FrameTime);
+        for (int i = 0; i < 2000 && (PlayerManager.instance.IsAlive); i++) host.Wait(GameHost.FrameTime);
+        System.Console.WriteLine(host.Look().Split('\n').Where(l => l.StartsWith("enemy") || l.StartsWith("player")).Aggregate("", (a, b) => a + b + "\n"));
+        host.Wait(0.1f);
+        foreach (var go in Stubs.Engine.AllGameObjects.Where(g => g.activeInHierarchy && g.GetComponent<Enemy>() != null))
+            System.Console.WriteLine(go.name + " " + go.transform.position + " visuals " + go.transform.Find("Visuals").gameObject.activeSelf);
+    }
+}

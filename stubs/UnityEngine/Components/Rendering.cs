@@ -47,10 +47,10 @@ namespace UnityEngine
 
         public bool HasProperty(string name) => shader != null && name != null && shader.Has(name);
 
-        /// <summary>Black until set, like an unset shader colour default here.</summary>
+        /// <summary>White until set (the usual shader default for a colour property).</summary>
         public Color GetColor(string name)
         {
-            return name != null && _colors.TryGetValue(name, out var c) ? c : new Color(0, 0, 0, 0);
+            return name != null && _colors.TryGetValue(name, out var c) ? c : Color.white;
         }
 
         public void SetColor(string name, Color value)

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public partial class GameHost
+{
+    partial void BuildPalette(GameObject gameManagerObject)
+    {
+        gameManagerObject.AddComponent<PaletteManager>();
+    }
+}
