@@ -97,7 +97,7 @@ public partial class GameHost
             else if (t == typeof(AudioMixerGroup)) f.SetValue(c, Mixer.CreateGroup(f.Name));
             else if (t == typeof(AudioMixer)) f.SetValue(c, Mixer);
             else if (t == typeof(AudioClip)) f.SetValue(c, Clip(f.Name));
-            else if (t == typeof(Sprite)) f.SetValue(c, BlankSprite());
+            else if (t == typeof(Sprite)) f.SetValue(c, Sprite.Create(f.Name));
             else if (t == typeof(UnityEngine.Video.VideoClip)) f.SetValue(c, UnityEngine.Video.VideoClip.Create(f.Name, 30));
             else if (t == typeof(AnimationCurve)) { if (v == null) f.SetValue(c, AnimationCurve.Linear(0, 0, 1, 1)); }
             else if (typeof(ScriptableObject).IsAssignableFrom(t))
@@ -164,6 +164,7 @@ public partial class GameHost
             case "drag": Drag(F(1), F(2), F(3), F(4)); return "";
             case "click": return Click(string.Join(" ", p.Skip(1))) ? "" : "no such button\n";
             case "key": Key(p[1]); return "";
+            case "scroll": Input.SimulateAxis("Mouse ScrollWheel", F(1)); Engine.Step(FrameTime); return "";
             case "look": return Look();
             case "quit": return null;
             default: return $"unknown command: {p[0]}\n";
@@ -178,9 +179,17 @@ public partial class GameHost
         var cm = ChallengeManager.instance;
         if (cm != null) sb.AppendLine($"challenge: {cm.GetCurrentChallenge()}");
         if (PaletteManager.instance != null) sb.AppendLine($"palette: {PaletteManager.instance.GetColorPalette()}");
-        if (gm != null) sb.AppendLine($"game started: {gm.GetIsGameStarted()}");
-        LookMore(sb);
-        var enemies = Engine.AllGameObjects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<Enemy>()).ToList();
+        if (gm != null) sb.AppendLine($"game started: {gm.GetIsGameStarted()}, score: {gm.GetScore()}, objective: {ChallengeCustomObjectives.currentChallengeType}");
+        var lives = UnityEngine.Object.FindObjectOfType<UILivesCounter>();
+        if (lives != null)
+        {
+            var icons = lives.GetComponentsInChildren<Image>().Where(i => i.sprite != null && i.sprite.name.EndsWith("LifeSprite")).ToList();
+            if (icons.Count > 0) sb.AppendLine($"lives: {icons.Count(i => i.sprite.name == "_fullLifeSprite")}/{icons.Count}");
+        }
+        LookMenu(sb);
+        LookPlayer(sb);
+        LookPalette(sb);
+        var enemies = Engine.AllGameObjects.Where(g => g.activeInHierarchy && g.transform.Find("Visuals") is Transform v && v.gameObject.activeSelf).SelectMany(g => g.GetComponents<Enemy>()).ToList();
         foreach (var e in enemies) sb.AppendLine($"enemy: {e.GetType().Name} at {e.transform.position}");
         foreach (var b in Engine.AllGameObjects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<Boss>()))
             sb.AppendLine($"boss: {b.GetType().Name} at {b.transform.position}");
@@ -190,7 +199,7 @@ public partial class GameHost
             foreach (var text in t.GetComponents<TMPro.TMP_Text>()) if (!string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
         }
         var sounds = Engine.AllGameObjects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<AudioSource>())
-            .Where(s => s.isPlaying && s.clip != null).Select(s => s.clip.name).Distinct();
+            .SelectMany(s => s.playingClips).Select(c => c.name).Distinct();
         sb.AppendLine("sounds: " + string.Join(", ", sounds));
         return sb.ToString();
     }
@@ -199,5 +208,4 @@ public partial class GameHost
     partial void BuildPlayer();
     partial void BuildSpawner();
     partial void BuildMenu();
-    partial void LookMore(StringBuilder sb);
 }

@@ -66,6 +66,7 @@ public partial class GameHost
         BuildPlayer();
         BuildSpawner();
         BuildMenu();
+        WirePalette();
 
         foreach (var go in _roots) go.SetActive(true);
     }

@@ -366,7 +366,7 @@ public class FinaleManager : MonoBehaviour
         for (int i = 0; i < 32; i++)
         {
             if (ChallengeManager.instance.IsChallengeCompleted((eChallenges)i)
-                && i != (int)eChallenges.Rainbow && i != (int)eChallenges.Tutorial &&
+                && i != (int)eChallenges.Rainbow && i != (int)eChallenges.Tutorial && i != (int)eChallenges.Intro &&
                 i != (int)eChallenges.Endless && i != (int)eChallenges.Count)
             {
                 _completedChallenges.Add((eChallenges)i);

@@ -959,6 +959,10 @@ public class GameManager : MonoBehaviour
 
     private void OnIntroCompleted()
     {
+        // An intro left for the menu still completes there, with no run to continue.
+        if (!_GameStarted)
+            return;
+
         // A player who already finished the tutorial moves to a new challenge. Otherwise the
         // tutorial is forced and restarted with fresh lives.
         if (challengeManager.IsChallengeCompleted(eChallenges.Tutorial))
@@ -1204,7 +1208,7 @@ public class GameManager : MonoBehaviour
             if (challengeManager.IsChallengeUnlocked(challenge) && !challengeManager.IsChallengeCompleted(challenge))
             {
                 //do not take some of them
-                if (challenge != eChallenges.Endless && challenge != eChallenges.Tutorial && challenge != eChallenges.Finale && challenge != eChallenges.Blackout)
+                if (challenge != eChallenges.Endless && challenge != eChallenges.Tutorial && challenge != eChallenges.Finale && challenge != eChallenges.Blackout && challenge != eChallenges.Intro)
                 {
                     if(challenge == eChallenges.Boss1 || challenge == eChallenges.Boss2 || challenge == eChallenges.Boss3 ||
                         challenge == eChallenges.Stage1 || challenge == eChallenges.Stage2 || challenge == eChallenges.Stage3 ||
@@ -1241,7 +1245,7 @@ public class GameManager : MonoBehaviour
             if (challengeManager.IsChallengeUnlocked(challenge) && !challengeManager.IsChallengeCompleted(challenge))
             {
                 //do not take some of them
-                if (challenge != eChallenges.Endless && challenge != eChallenges.Tutorial && challenge != eChallenges.Finale && challenge != eChallenges.Blackout)
+                if (challenge != eChallenges.Endless && challenge != eChallenges.Tutorial && challenge != eChallenges.Finale && challenge != eChallenges.Blackout && challenge != eChallenges.Intro)
                 {
                     if (challenge == eChallenges.Boss1 || challenge == eChallenges.Boss2 || challenge == eChallenges.Boss3 ||
                         challenge == eChallenges.Stage1 || challenge == eChallenges.Stage2 || challenge == eChallenges.Stage3 ||

@@ -35,6 +35,12 @@ public class TutorialManager : MonoBehaviour
 
     #region Unity Functions
 
+    private void Awake()
+    {
+        // No tutorial has run yet in a newly loaded scene.
+        WasInTutorial = false;
+    }
+
     private void OnEnable()
     {
         GameManager.OnGameStarted += OnGameStarted;

@@ -83,7 +83,7 @@ public class MenuTests
         BuyFullGame();
         ChallengeManager.instance.SetChallenge(eChallenges.Finale);
         host.Execute("click Button_Play");
-        host.Wait(40f);
+        host.Wait(30f);
         Assert.False(Data.Rainbow);
         Assert.True(MenuManager.instance.MenuUI.activeSelf);
 
@@ -91,25 +91,32 @@ public class MenuTests
             f.SetValue(Data, true);
         ChallengeManager.instance.SetChallenge(eChallenges.Finale);
         host.Execute("click Button_Play");
-        host.Wait(50f);
+        host.Wait(36f);
         Assert.True(Data.Rainbow);
         Assert.Equal(eChallenges.Rainbow, ChallengeManager.instance.GetCurrentChallenge());
     }
 
     [Fact]
-    public void EndlessEndsOnDeathAndRelaxationKeepsGoing()
+    public void EndlessKeepsTheBestScoreAndEndsOnDeathRelaxationKeepsGoing()
     {
         var host = GameHost.Start();
+        var stats = GameManager.instance.GetStatsData();
         BuyFullGame();
         host.Execute("click Button_Endless");
         Assert.True(ChallengeManager.instance.IsInEndlessMode());
-        host.Wait(40f);
+        host.Wait(5f);
+        host.Execute("drag 3.6 -3.4 7 -3.0");
+        host.Wait(35f);
         Assert.False(GameManager.instance.GetIsGameStarted());
+        Assert.True(GameManager.instance.GetScore() > 0);
+        Assert.Equal(GameManager.instance.GetScore(), stats.best_amt_points);
         Assert.True(MenuManager.instance.MenuUI.activeSelf);
 
+        int deaths = stats.lifetime_amt_deaths_total;
         host.Execute("click Button_Relaxation");
         Assert.True(ChallengeManager.instance.IsInRelaxationMode());
         host.Wait(40f);
+        Assert.True(stats.lifetime_amt_deaths_total > deaths);
         Assert.True(GameManager.instance.GetIsGameStarted());
     }
 
@@ -142,6 +149,8 @@ public class MenuTests
         host.Execute("key escape");
         Assert.True(PauseManager.Paused);
         Assert.Equal(0f, Time.timeScale);
+        GameObject.Find("_optionsSoundsSlider").GetComponent<UnityEngine.UI.Slider>().value = 0.5f;
+        Assert.Equal(0.5f, GameManager.instance.optionsData.sounds_volume);
 
         host.Execute("click Button_Resume");
         host.Wait(1.5f);
@@ -156,5 +165,10 @@ public class MenuTests
         Assert.False(PauseManager.Paused);
         Assert.False(GameManager.instance.GetIsGameStarted());
         Assert.True(MenuManager.instance.MenuUI.activeSelf);
+
+        // The intro left for the menu ends there without starting the tutorial.
+        host.Wait(10f);
+        Assert.Equal(eChallenges.Intro, ChallengeManager.instance.GetCurrentChallenge());
+        Assert.False(TutorialManager.WasInTutorial);
     }
 }

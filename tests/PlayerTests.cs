@@ -29,13 +29,14 @@ public class PlayerTests
 
         host.Execute("down -3.5 4");
         Assert.True(PlayerManager.instance.IsMoving);
-        Assert.Contains("SFXPlayerMoveStart", host.Look());
+        // AudioManager bends the music towards the left pitch while the player moves left.
+        Assert.True(host.GameManagerObject.GetComponent<MusicManager>().GetAudioSources()[0].pitch > 1f);
 
         host.Execute("up");
-        host.Wait(0.25f);
+        host.Wait(0.2f);
         Assert.True(PlayerManager.isLeft);
         Assert.False(PlayerManager.instance.IsMoving);
-        Assert.Contains("player: alive on the left", host.Look());
+        Assert.Equal(-3.5f, PlayerManager.instance.transform.position.x);
         Assert.True(UnityEngine.GameObject.Find("MoveFlash").GetComponentInChildren<UnityEngine.SpriteRenderer>().color.a > 0f);
     }
 
@@ -47,7 +48,7 @@ public class PlayerTests
         WaitFor(host, () => !PlayerManager.instance.IsAlive, 30);
         Assert.Equal(4, GameManager.instance.SeemlessLivesLeft);
         host.Wait(0.1f);
-        Assert.DoesNotContain("enemy:", host.Look());
+        Assert.DoesNotContain(Stubs.Engine.AllGameObjects, g => g.activeInHierarchy && g.GetComponent<Enemy>() != null && g.transform.Find("Visuals").gameObject.activeSelf);
 
         WaitFor(host, () => PlayerManager.instance.IsAlive, 3);
         Assert.Equal(eChallenges.Stage1, ChallengeManager.instance.GetCurrentChallenge());
@@ -58,7 +59,6 @@ public class PlayerTests
     public void LosingTheLastLifeMovesToAnotherChallenge()
     {
         var host = GameHost.Start();
-        ChallengeManager.instance.challengeData.CompletedIntro = true;
         ChallengeManager.instance.challengeData.Swipes = true;
         ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
         MenuManager.instance.Button_Play();
@@ -98,21 +98,5 @@ public class PlayerTests
         {
             GameManager.OnSeemlessLivesUpdated -= onLives;
         }
-    }
-}
-public class PlayerDebug
-{
-    [Fact]
-    public void Dbg()
-    {
-        var host = GameHost.Start();
-        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
-        MenuManager.instance.Button_Play();
-        for (int i = 0; i < 2000 && !(PlayerManager.instance.IsAlive); i++) host.Wait(GameHost.FrameTime);
-        for (int i = 0; i < 2000 && (PlayerManager.instance.IsAlive); i++) host.Wait(GameHost.FrameTime);
-        System.Console.WriteLine(host.Look().Split('\n').Where(l => l.StartsWith("enemy") || l.StartsWith("player")).Aggregate("", (a, b) => a + b + "\n"));
-        host.Wait(0.1f);
-        foreach (var go in Stubs.Engine.AllGameObjects.Where(g => g.activeInHierarchy && g.GetComponent<Enemy>() != null))
-            System.Console.WriteLine(go.name + " " + go.transform.position + " visuals " + go.transform.Find("Visuals").gameObject.activeSelf);
     }
 }

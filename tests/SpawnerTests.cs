@@ -4,6 +4,7 @@ using System.Linq;
 using Stubs;
 using UnityEngine;
 using Xunit;
+using DG.Tweening;
 
 public class SpawnerTests
 {
@@ -41,40 +42,47 @@ public class SpawnerTests
     public void StageRunSpawnsWavesAndEachEnemyNeedsItsInput()
     {
         var host = Play(eChallenges.Stage1);
+        WaitFor(host, () => Live<Enemy>().Count > 0, 5);
+
+        // The same rules on a quiet field: the middle boss spawns nothing before the player first
+        // crosses the middle.
+        host = Play(eChallenges.Boss2);
         var spawner = EnemySpawner.instance;
         var right = PlayerManager.GetTargetRightPosition();
-
+        var up = right + Vector3.up * 3f;
         int score = Score;
+
         spawner.SpawnOneClickEnemy(false, 5f, Vector3.up * 3f, true);
-        var single = Nearest<Enemy_SingleClick>(right + Vector3.up * 3f);
+        var single = Nearest<Enemy_SingleClick>(up);
         TapOn(host, single);
         host.Wait(0.4f);
         Assert.DoesNotContain(single, Live<Enemy_SingleClick>());
         Assert.Equal(score + 1, Score);
 
         spawner.SpawnMultiClickEnemy(false, 6f, Vector3.up * 3f, 3);
-        var multi = Nearest<Enemy_MultiClick>(right + Vector3.up * 3f);
+        var multi = Nearest<Enemy_MultiClick>(up);
         TapOn(host, multi);
         TapOn(host, multi);
         Assert.Contains(multi, Live<Enemy_MultiClick>());
         TapOn(host, multi);
         host.Wait(0.4f);
         Assert.DoesNotContain(multi, Live<Enemy_MultiClick>());
-        Assert.Equal(score + 1 + 3, Score);
+        Assert.Equal(score + 4, Score);
 
-        spawner.SpawnSwapEnemy(false, 7f, Vector3.down * 3f, 2, true);
-        var swap = Nearest<Enemy_SwapClick>(right + Vector3.down * 3f);
-        host.Wait(0.6f);
-        TapOn(host, swap);
-        host.Wait(1.1f);
-        Assert.True(swap.transform.position.x < 0f);
-        TapOn(host, swap);
+        spawner.SpawnPushbackMultiClickEnemy(false, 6f, Vector3.up * 3f, 2);
+        var pushback = Nearest<Enemy_PushbackMultiClick>(up);
+        host.Wait(0.5f);
+        float before = (pushback.transform.position - right).magnitude;
+        TapOn(host, pushback);
+        host.Wait(0.5f);
+        Assert.True((pushback.transform.position - right).magnitude > before);
+        TapOn(host, pushback);
         host.Wait(0.4f);
-        Assert.DoesNotContain(swap, Live<Enemy_SwapClick>());
-        Assert.Equal(score + 1 + 3 + 4, Score);
+        Assert.DoesNotContain(pushback, Live<Enemy_PushbackMultiClick>());
+        Assert.Equal(score + 8, Score);
 
         spawner.SpawnSwipeEnemy(false, 4f, Vector3.up * 3f, true);
-        var swipe = Nearest<Enemy_Swipe>((Vector3)PlayerManager.GetTargetLeftPosition() + new Vector3(-0f, 3f));
+        var swipe = Nearest<Enemy_Swipe>(up);
         var p = swipe.transform.position;
         host.Drag(p.x - 1f, p.y, p.x + 1f, p.y);
         host.Wait(0.4f);
@@ -82,11 +90,121 @@ public class SpawnerTests
 
         int lives = GameManager.instance.SeemlessLivesLeft;
         spawner.SpawnRing(false, 3f, true);
-        host.Tap(2f, -8f);
+        host.Tap(-2f, -8f);
         host.Wait(3.5f);
         Assert.True(PlayerManager.instance.IsAlive);
         Assert.Equal(lives, GameManager.instance.SeemlessLivesLeft);
+        Assert.Equal(score + 10, Score);
 
-        Assert.NotEmpty(Live<Enemy>());
+        spawner.SpawnSwapEnemy(false, 7f, Vector3.down * 3f, 2, true);
+        var swap = Nearest<Enemy_SwapClick>((Vector3)PlayerManager.GetTargetLeftPosition() + Vector3.down * 3f);
+        host.Wait(0.6f);
+        TapOn(host, swap);
+        host.Wait(1.1f);
+        Assert.True(swap.transform.position.x > 0f);
+        TapOn(host, swap);
+        host.Wait(0.4f);
+        Assert.DoesNotContain(swap, Live<Enemy_SwapClick>());
+        Assert.Equal(score + 14, Score);
+    }
+
+    static Vector3 PlayerTarget => PlayerManager.isLeft ? PlayerManager.GetTargetLeftPosition() : PlayerManager.GetTargetRightPosition();
+
+    /// <summary>A ring of that side about to close.</summary>
+    static bool RingClosing(bool left) =>
+        Live<Enemy_Ring>().Any(r => r.IsLeft == left && r.transform.Find("Visuals").localScale.x < 1.6f);
+
+    static void Cross(GameHost host) => host.Tap(PlayerManager.isLeft ? 2f : -2f, -8f);
+
+    /// <summary>One step of a player: a move the boss fight needs now, else dodge a closing ring,
+    /// else deal with the closest enemy near a target, else act on the boss; then 0.1 s passes.</summary>
+    static void Defend(GameHost host, Func<bool> bossNow, Action bossIdle)
+    {
+        // Threats near either target: the player may have to cross to the other one.
+        float Distance(Enemy e) => Mathf.Min((e.transform.position - PlayerManager.GetTargetLeftPosition()).magnitude,
+            (e.transform.position - PlayerManager.GetTargetRightPosition()).magnitude);
+        Enemy threat = Live<Enemy>().Where(e => !(e is Enemy_Ring) && Distance(e) < 3f).OrderBy(Distance).FirstOrDefault();
+        bool urgent = threat != null && Distance(threat) < 1.8f;
+        if (RingClosing(PlayerManager.isLeft) && !RingClosing(!PlayerManager.isLeft))
+            Cross(host);
+        else if (!urgent && bossNow()) { }
+        else if (threat is Enemy_Swipe)
+            host.Drag(threat.transform.position.x - 0.6f, threat.transform.position.y, threat.transform.position.x + 0.6f, threat.transform.position.y, 0.05f);
+        else if (threat != null)
+            TapOn(host, threat);
+        else
+            bossIdle();
+        host.Wait(0.1f);
+    }
+
+    static void FightUntil(GameHost host, Func<bool> done, float seconds, Action bossIdle, Func<bool> bossNow = null)
+    {
+        float end = Time.time + seconds;
+        while (!done() && Time.time < end)
+        {
+            if (PlayerManager.instance.IsAlive && !PlayerManager.instance.IsMoving) Defend(host, bossNow ?? (() => false), bossIdle);
+            else host.Wait(0.1f);
+        }
+        Assert.True(done());
+    }
+
+    static void HitWorm(GameHost host)
+    {
+        var worm = UnityEngine.Object.FindObjectOfType<Boss_Worm>();
+        var part = worm?.wormParts.FirstOrDefault(w => w.vulnerable && w.wormPartsGO.Count > 0);
+        if (part == null) return;
+        var p = part.wormPartsGO[0].position;
+        if (part.wormPartsGO.Count == 1) host.Tap(p.x, p.y);
+        else host.Drag(p.x - 0.5f, p.y - 0.5f, p.x + 0.5f, p.y + 0.5f, 0.05f);
+    }
+
+    [Fact]
+    public void WormFightEndsInTheBossAndChallengeCompletion()
+    {
+        var host = Play(eChallenges.Boss1);
+        WaitFor(host, () => UnityEngine.Object.FindObjectOfType<Boss_Worm>() != null, 1);
+        FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss1, 240, () => HitWorm(host));
+        Assert.True(ChallengeManager.instance.challengeData.Stage3);
+    }
+
+    static object Field(object o, string name) =>
+        o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(o);
+
+    /// <summary>The middle boss is hit when the player crosses the middle while it is halfway
+    /// through a move.</summary>
+    static bool HitMiddle(GameHost host)
+    {
+        var boss = UnityEngine.Object.FindObjectOfType<Boss_Middle>();
+        if (boss == null || RingClosing(!PlayerManager.isLeft)) return false;
+        bool cross = (bool)Field(boss, "_waitingForFirstHit");
+        if (!cross && (bool)Field(boss, "_isInMovingTween"))
+        {
+            float elapsed = ((Sequence)Field(boss, "_moveSequence")).ElapsedPercentage(true);
+            cross = elapsed > 0.3f && elapsed < 0.45f;
+        }
+        if (cross) Cross(host);
+        return cross;
+    }
+
+    static bool HitOrb(GameHost host)
+    {
+        var orb = UnityEngine.Object.FindObjectOfType<Boss_Orb>();
+        if (orb == null || orb.isInDeadAnimation) return false;
+        TapOn(host, orb);
+        return true;
+    }
+
+    [Fact]
+    public void EachBossFightRunsToItsDeathAndCompletion()
+    {
+        var host = Play(eChallenges.Boss1);
+        FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss1, 240, () => HitWorm(host));
+
+        host = Play(eChallenges.Boss2);
+        FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss2, 240, () => { }, () => HitMiddle(host));
+
+        host = Play(eChallenges.Boss3);
+        FightUntil(host, () => Live<Enemy_BounceBall>().Count > 0, 120, () => { }, () => HitOrb(host));
+        FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss3, 240, () => { }, () => HitOrb(host));
     }
 }

@@ -41,7 +41,7 @@ namespace UnityEngine
         bool _playing;
         float _startPos;   // clip position when _startTime was taken
         float _startTime;  // Time.time at the last (re)base
-        readonly List<float> _oneShotEnds = new List<float>();
+        readonly List<(AudioClip clip, float end)> _oneShotEnds = new List<(AudioClip, float)>();
 
         public AudioClip clip
         {
@@ -69,7 +69,7 @@ namespace UnityEngine
                 Position();
                 if (_playing) return true;
                 float now = Time.time;
-                _oneShotEnds.RemoveAll(e => e <= now);
+                _oneShotEnds.RemoveAll(e => e.end <= now);
                 return _oneShotEnds.Count > 0;
             }
         }
@@ -89,7 +89,19 @@ namespace UnityEngine
         {
             if (clip == null) return;
             float speed = Math.Abs(_pitch);
-            _oneShotEnds.Add(speed > 0f ? Time.time + clip.length / speed : float.PositiveInfinity);
+            _oneShotEnds.Add((clip, speed > 0f ? Time.time + clip.length / speed : float.PositiveInfinity));
+        }
+
+        /// <summary>Host helper: the clips this source is playing now (its clip and its one-shots).</summary>
+        public IEnumerable<AudioClip> playingClips
+        {
+            get
+            {
+                if (!isPlaying) yield break;
+                float now = Time.time;
+                foreach (var shot in _oneShotEnds) if (shot.end > now) yield return shot.clip;
+                if (_playing && _clip != null) yield return _clip;
+            }
         }
 
         public void Stop()
