@@ -135,13 +135,25 @@ public partial class GameHost
     /// <summary>Runs the onClick of the active button object with that name.</summary>
     public bool Click(string name)
     {
-        var button = Engine.AllGameObjects.Where(g => g.name == name && g.activeInHierarchy)
-            .Select(g => g.GetComponent<Button>()).FirstOrDefault(b => b != null);
+        var buttons = Engine.AllGameObjects.Where(g => g.activeInHierarchy).Select(g => g.GetComponent<Button>()).Where(b => b != null).ToList();
+        var button = buttons.FirstOrDefault(b => b.name == name)
+            ?? buttons.FirstOrDefault(b => b.GetComponentsInChildren<Text>().Any(t => t.text == name));
         if (button == null) return false;
         button.onClick.Invoke();
         Engine.Step(FrameTime);
         return true;
     }
+    /// <summary>Moves the active slider with that object name to a value.</summary>
+    public bool Slide(string name, float value)
+    {
+        var slider = Engine.AllGameObjects.Where(g => g.name == name && g.activeInHierarchy)
+            .Select(g => g.GetComponent<Slider>()).FirstOrDefault(s => s != null);
+        if (slider == null) return false;
+        slider.value = value;
+        Engine.Step(FrameTime);
+        return true;
+    }
+
     public void Key(string key)
     {
         if (key == "escape") Input.SimulateKeyDown(KeyCode.Escape);
@@ -165,6 +177,7 @@ public partial class GameHost
             case "click": return Click(string.Join(" ", p.Skip(1))) ? "" : "no such button\n";
             case "key": Key(p[1]); return "";
             case "scroll": Input.SimulateAxis("Mouse ScrollWheel", F(1)); Engine.Step(FrameTime); return "";
+            case "slide": return Slide(p[1], F(2)) ? "" : "no such slider\n";
             case "look": return Look();
             case "quit": return null;
             default: return $"unknown command: {p[0]}\n";

@@ -3,6 +3,7 @@
 // screen (open/close buttons), done once the menus exist (WirePalette, called after BuildMenu).
 using System.Linq;
 using System.Text;
+using Stubs;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -17,14 +18,18 @@ public partial class GameHost
 
     partial void WirePalette()
     {
-        // The colour list scrolls while its scroll view is shown; the entries follow the scroll.
+        // The lists scroll while their scroll view is shown; the entries follow the scroll.
         var colorList = _roots.First(g => g.name == "ColorList");
         var colorStore = colorList.GetComponentInChildren<UIColorStore>(true);
         colorStore._scrollZone = colorList;
-        Add<ScrollContentLayout>(colorList).content = colorStore.transform;
-        var scroll = colorList.GetComponent<ScrollRect>();
-        scroll.horizontal = false;
-        scroll.verticalNormalizedPosition = 1f;
+        ScrollLayout(colorList, colorStore.transform);
+        var challengeList = Engine.AllGameObjects.First(g => g.name == "ChallengeList");
+        var challengeStore = challengeList.GetComponentInChildren<UIChallengeStore>(true);
+        challengeStore._scrollZone = challengeList;
+        var snap = challengeList.GetComponent<ScrollSnap>();
+        snap.isPalleteSnap = false;
+        snap.isChallengeSnap = true;
+        ScrollLayout(challengeList, challengeStore.transform);
 
         // Pause: a button opens the palette screen (shown in Endless only), which has a close
         // button; the orbs are named after their palettes (`click Sepia`).
@@ -38,6 +43,14 @@ public partial class GameHost
         var close = NewUIObject("Button_ClosePalette", pause.PaletteUI.transform);
         Add<Text>(close).text = "Close";
         Add<Button>(close).onClick.AddListener(pause.ClosePaletteMenu);
+    }
+
+    void ScrollLayout(GameObject list, Transform content)
+    {
+        Add<ScrollContentLayout>(list).content = content;
+        var scroll = list.GetComponent<ScrollRect>();
+        scroll.horizontal = false;
+        scroll.verticalNormalizedPosition = 1f;
     }
 
     partial void LookPalette(StringBuilder sb);
