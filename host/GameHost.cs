@@ -32,6 +32,9 @@ public partial class GameHost
     public static GameHost Start(string saveDir = null, int seed = 1)
     {
         Engine.Reset();
+        // A new start begins with the game's static state of a fresh launch.
+        PauseManager.Paused = false;
+        PauseManager.JustUnpaused = false;
         UnityEngine.Random.InitState(seed);
         Application.persistentDataPath = saveDir ?? Path.Combine(Path.GetTempPath(), "game-host-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Application.persistentDataPath);

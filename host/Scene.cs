@@ -21,7 +21,7 @@ public partial class GameHost
         cam.tag = "MainCamera";
         cam.transform.position = new Vector3(0, 0, -10);
         MainCamera = Add<Camera>(cam);
-        MainCamera.orthographicSize = 10;
+        MainCamera.orthographicSize = 5;
         Add<LeanTouch>(NewObject("LeanTouch"));
 
         // The GameManager object: palettes, shakes, audio, music and the game loop.

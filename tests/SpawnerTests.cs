@@ -11,6 +11,8 @@ public class SpawnerTests
     /// <summary>Starts a run of the challenge from the menu (full version) and waits for the player.</summary>
     static GameHost Play(eChallenges challenge)
     {
+        // Statics a previous test may have left paused (they outlive the scene).
+        PauseManager.Paused = PauseManager.JustUnpaused = false;
         var host = GameHost.Start();
         Billing.BillingService.ReportPaidPurchaseForTests(InAppsStore.FULL_GAME_PRODUCT_ID);
         ChallengeManager.instance.SetChallenge(challenge);
@@ -114,6 +116,13 @@ public class SpawnerTests
     static bool RingClosing(bool left) =>
         Live<Enemy_Ring>().Any(r => r.IsLeft == left && r.transform.Find("Visuals").localScale.x < 1.6f);
 
+    /// <summary>A side to leave: its ring is closing or a ball is about to reach its target.</summary>
+    static bool Danger(bool left)
+    {
+        var target = left ? PlayerManager.GetTargetLeftPosition() : PlayerManager.GetTargetRightPosition();
+        return RingClosing(left) || Live<Enemy_BounceBall>().Any(b => (b.transform.position - target).magnitude < 2f);
+    }
+
     static void Cross(GameHost host) => host.Tap(PlayerManager.isLeft ? 2f : -2f, -8f);
 
     /// <summary>One step of a player: a move the boss fight needs now, else dodge a closing ring,
@@ -123,18 +132,25 @@ public class SpawnerTests
         // Threats near either target: the player may have to cross to the other one.
         float Distance(Enemy e) => Mathf.Min((e.transform.position - PlayerManager.GetTargetLeftPosition()).magnitude,
             (e.transform.position - PlayerManager.GetTargetRightPosition()).magnitude);
-        Enemy threat = Live<Enemy>().Where(e => !(e is Enemy_Ring) && Distance(e) < 3f).OrderBy(Distance).FirstOrDefault();
-        bool urgent = threat != null && Distance(threat) < 1.8f;
-        if (RingClosing(PlayerManager.isLeft) && !RingClosing(!PlayerManager.isLeft))
+        float Reach(Enemy e) => (e.transform.position.x < 0f) == PlayerManager.isLeft ? 2.6f : 1.2f;
+        Enemy threat = Live<Enemy>().Where(e => !(e is Enemy_Ring) && !(e is Enemy_BounceBall) && Distance(e) < Reach(e)).OrderBy(Distance).FirstOrDefault();
+        bool urgent = threat != null;
+        if (Danger(PlayerManager.isLeft) && !Danger(!PlayerManager.isLeft))
             Cross(host);
         else if (!urgent && bossNow()) { }
         else if (threat is Enemy_Swipe)
             host.Drag(threat.transform.position.x - 0.6f, threat.transform.position.y, threat.transform.position.x + 0.6f, threat.transform.position.y, 0.05f);
         else if (threat != null)
-            TapOn(host, threat);
+        {
+            // A boss tap wins over an enemy tap: touch the enemy on its side away from an orb.
+            var orb = UnityEngine.Object.FindObjectOfType<Boss_Orb>();
+            var p = threat.transform.position;
+            if (orb != null) p += (p - orb.transform.position).normalized * 0.6f;
+            host.Tap(p.x, p.y);
+        }
         else
             bossIdle();
-        host.Wait(0.1f);
+        host.Wait(0.05f);
     }
 
     static void FightUntil(GameHost host, Func<bool> done, float seconds, Action bossIdle, Func<bool> bossNow = null)
@@ -159,12 +175,24 @@ public class SpawnerTests
     }
 
     [Fact]
-    public void WormFightEndsInTheBossAndChallengeCompletion()
+    public void CompletingAChallengeRecordsUnlocksSavesAndMovesOn()
     {
         var host = Play(eChallenges.Boss1);
-        WaitFor(host, () => UnityEngine.Object.FindObjectOfType<Boss_Worm>() != null, 1);
         FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss1, 240, () => HitWorm(host));
-        Assert.True(ChallengeManager.instance.challengeData.Stage3);
+        var data = ChallengeManager.instance.challengeData;
+        Assert.True(data.Stage3 && data.Speedrun1 && data.Rings && data.Predator && data.SuperHot && data.Duet);
+        host.Wait(1f);
+        string look = host.Look();
+        Assert.Contains("You completed Boss 1", look);
+        Assert.Contains("Unlocked", look);
+        Assert.False(PlayerManager.instance.IsAlive);
+
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 25);
+        Assert.NotEqual(eChallenges.Boss1, ChallengeManager.instance.GetCurrentChallenge());
+        WaitFor(host, () => Live<Enemy>().Count > 0 || UnityEngine.Object.FindObjectOfType<Boss>() != null, 10);
+
+        GameHost.Start(Application.persistentDataPath);
+        Assert.True(ChallengeManager.instance.challengeData.CompletedBoss1);
     }
 
     static object Field(object o, string name) =>
@@ -175,7 +203,7 @@ public class SpawnerTests
     static bool HitMiddle(GameHost host)
     {
         var boss = UnityEngine.Object.FindObjectOfType<Boss_Middle>();
-        if (boss == null || RingClosing(!PlayerManager.isLeft)) return false;
+        if (boss == null || Danger(!PlayerManager.isLeft)) return false;
         bool cross = (bool)Field(boss, "_waitingForFirstHit");
         if (!cross && (bool)Field(boss, "_isInMovingTween"))
         {
@@ -206,5 +234,55 @@ public class SpawnerTests
         host = Play(eChallenges.Boss3);
         FightUntil(host, () => Live<Enemy_BounceBall>().Count > 0, 120, () => { }, () => HitOrb(host));
         FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss3, 240, () => { }, () => HitOrb(host));
+    }
+
+    [Fact]
+    public void FlickersLeakingMirrorAndSpeedrunRunWithTheirOwnRules()
+    {
+        // Flickers: a first pair, one per side; a kill on the far side reshuffles the other with a
+        // flash and no score, and once the field is clear a bigger wave comes.
+        var host = Play(eChallenges.Flickers);
+        WaitFor(host, () => Live<Enemy_SingleClick>().Count == 2, 1);
+        var pair = Live<Enemy_SingleClick>();
+        Assert.NotEqual(pair[0].IsLeft, pair[1].IsLeft);
+        TapOn(host, pair.First(e => !e.IsLeft));
+        Assert.True(UnityEngine.Object.FindObjectOfType<EnemySpawner_Flickers>()._flickerScreen.color.a > 0f);
+        Assert.Equal(1, Score);
+        FightUntil(host, () => Live<Enemy_SingleClick>().Count >= 3, 10, () => { });
+
+        // Leaking: a leak opens and drips swipe enemies from its spot.
+        host = Play(eChallenges.Leaking);
+        WaitFor(host, () => UnityEngine.Object.FindObjectOfType<LeaksSpawnFX>() != null, 4);
+        var leak = UnityEngine.Object.FindObjectOfType<LeaksSpawnFX>().transform.position;
+        WaitFor(host, () => Live<Enemy_Swipe>().Count(e => (e.transform.position - leak).magnitude < 1.5f) >= 2, 1.5f);
+
+        // Mirror: every enemy of a wave comes with a twin mirrored through the middle.
+        host = Play(eChallenges.Mirror);
+        WaitFor(host, () => Live<Enemy>().Count >= 2, 5);
+        var enemies = Live<Enemy>();
+        Assert.All(enemies, e => Assert.Contains(enemies, twin => (twin.transform.position + e.transform.position).magnitude < 0.05f));
+
+        // Speedrun2: the seven push-back waves, won once every push-back enemy is dead.
+        host = Play(eChallenges.Speedrun2);
+        FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedSpeedrun2, 75, () => { });
+    }
+
+    [Fact]
+    public void HoopsAndDuetTurnTheRingRules()
+    {
+        // Hoops: the opening hoop is on the player's side and is passed by staying; a hoop on the
+        // other side kills a player who stays, and the fail marker shows there.
+        var host = Play(eChallenges.Hoops);
+        WaitFor(host, () => Score == 2, 4);
+        Assert.True(PlayerManager.instance.IsAlive);
+        EnemySpawner.instance.SpawnRing(true, 1f, true);
+        WaitFor(host, () => !PlayerManager.instance.IsAlive, 1.5f);
+        Assert.True(GameObject.Find("Marker").activeSelf);
+
+        // Duet: a ring kills a player standing still, whatever its side; spike balls cross the lanes.
+        host = Play(eChallenges.Duet);
+        EnemySpawner.instance.SpawnRing(true, 1f, true);
+        WaitFor(host, () => !PlayerManager.instance.IsAlive, 1.5f);
+        WaitFor(host, () => Live<Enemy_BounceBall>().Count >= 3, 6);
     }
 }

@@ -152,6 +152,9 @@ namespace UnityEngine
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             var result = new List<T>();
+            // The object's own components count even when it is inactive; children only when active.
+            if (!includeInactive && !activeInHierarchy)
+                foreach (var c in _components) if (c is T t && !c._destroyed) result.Add(t);
             Collect(this, includeInactive, result);
             return result.ToArray();
         }

@@ -129,8 +129,8 @@ namespace UnityEngine
 
     public static class Screen
     {
-        public static int width { get; set; } = 1080;
-        public static int height { get; set; } = 1920;
+        public static int width { get; set; } = 1920;
+        public static int height { get; set; } = 1080;
         public static float dpi => 440f;
         public static bool fullScreen { get; set; } = true;
         public static int sleepTimeout { get; set; }
