@@ -256,7 +256,7 @@ public class Boss_Orb : Boss
         
         
         _currentCircularMovement += additionalPosition;
-        Mathf.Clamp(_currentCircularMovement, _baseCircularMovementPosition - _maxCirculatMovementDeviation, _baseCircularMovementPosition + _maxCirculatMovementDeviation);
+        _currentCircularMovement = Mathf.Clamp(_currentCircularMovement, _baseCircularMovementPosition - _maxCirculatMovementDeviation, _baseCircularMovementPosition + _maxCirculatMovementDeviation);
 
         Vector3 targetPosition = new Vector3(
             (float)Math.Cos(_currentCircularMovement) * _radiusAroundPlayer,

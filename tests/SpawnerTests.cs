@@ -129,11 +129,12 @@ public class SpawnerTests
     /// else deal with the closest enemy near a target, else act on the boss; then 0.1 s passes.</summary>
     static void Defend(GameHost host, Func<bool> bossNow, Action bossIdle)
     {
-        // Threats near either target: the player may have to cross to the other one.
+        // Threats near either target: the player may have to cross to the other one. A dying
+        // enemy (still shown while it shrinks) is no threat.
         float Distance(Enemy e) => Mathf.Min((e.transform.position - PlayerManager.GetTargetLeftPosition()).magnitude,
             (e.transform.position - PlayerManager.GetTargetRightPosition()).magnitude);
         float Reach(Enemy e) => (e.transform.position.x < 0f) == PlayerManager.isLeft ? 2.6f : 1.2f;
-        Enemy threat = Live<Enemy>().Where(e => !(e is Enemy_Ring) && !(e is Enemy_BounceBall) && Distance(e) < Reach(e)).OrderBy(Distance).FirstOrDefault();
+        Enemy threat = Live<Enemy>().Where(e => !(e is Enemy_Ring) && !(e is Enemy_BounceBall) && (bool)Field(e, "_isActive") && Distance(e) < Reach(e)).OrderBy(Distance).FirstOrDefault();
         bool urgent = threat != null;
         if (Danger(PlayerManager.isLeft) && !Danger(!PlayerManager.isLeft))
             Cross(host);
