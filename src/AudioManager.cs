@@ -975,7 +975,7 @@ public class AudioManager : MonoBehaviour
     /// </summary>
     private IEnumerator ObjectiveStingerEnding()
     {
-        StartCoroutine(PlaySoundEffect(musicManager.musicData.ChallengeEndStinger, mixerGroup: MusicMasterMixer));
+        StartCoroutine(PlaySoundEffect(musicManager.musicData.ChallengeEndStinger, mixerGroup: MusicMasterMixer, noCooldown: true));
         float duration = 0f;
         while(duration < 1f)
         {

@@ -147,13 +147,15 @@ public class ChallengeCustomObjectives : MonoBehaviour
     /// <summary>
     /// Counts _currentTime down once per second while the objective is active and timed, reporting
     /// time left and progress as elapsed over start. Pausing clears _active, so the running loop
-    /// exits after its current wait and ResumeObjective starts a fresh one.
+    /// exits after its current wait, without counting it, and ResumeObjective starts a fresh one.
     /// </summary>
     private IEnumerator HandleTimer()
     {
         while (_active && (_isSurviveObjective || _isTimeAttackObjective) )
         {
             yield return YieldHelper.OneSeconds;
+            if (!_active)
+                yield break;
             _currentTime--;
 
             if (OnTimeLeftUpdate != null)

@@ -229,10 +229,6 @@ public class PauseManager : MonoBehaviour
     public void Button_Options_Sounds()
     {
         GameManager.instance.ToggleOptionsSounds();
-        // Setting the slider value below raises the slider's change callback. This flag makes
-        // Slider_Options_Sounds skip that one call, so the toggle's muted value of 0 is not
-        // written back as a volume.
-        _sliderSoundsIgnoreUpdate = true;
         UpdateOptionsSounds(true);
     }
 
@@ -251,8 +247,6 @@ public class PauseManager : MonoBehaviour
     public void Button_Options_Music()
     {
         GameManager.instance.ToggleOptionsMusic();
-        // Same one-shot guard as for sounds, applied to the music slider.
-        _sliderMusicIgnoreUpdate = true;
         UpdateOptionsMusic(true);
     }
 
@@ -273,7 +267,11 @@ public class PauseManager : MonoBehaviour
         if(updateSlider && _optionsSoundsSlider != null)
         {
             // A muted channel shows the slider at 0 while the stored volume is left as it is.
-            _optionsSoundsSlider.value = GameManager.instance.optionsData.sounds_muted ? 0f : GameManager.instance.optionsData.sounds_volume;
+            // A slider raises its change callback only when its value changes; this flag makes
+            // Slider_Options_Sounds skip that one call, so the value shown is not written back.
+            float value = GameManager.instance.optionsData.sounds_muted ? 0f : GameManager.instance.optionsData.sounds_volume;
+            _sliderSoundsIgnoreUpdate = _optionsSoundsSlider.value != value;
+            _optionsSoundsSlider.value = value;
         }
 
         if(_soundsXImage != null)
@@ -286,7 +284,10 @@ public class PauseManager : MonoBehaviour
     {
         if(updateSlider && _optionsMusicSlider != null)
         {
-            _optionsMusicSlider.value = GameManager.instance.optionsData.music_muted ? 0f : GameManager.instance.optionsData.music_volume;
+            // Same one-shot guard as for sounds, applied to the music slider.
+            float value = GameManager.instance.optionsData.music_muted ? 0f : GameManager.instance.optionsData.music_volume;
+            _sliderMusicIgnoreUpdate = _optionsMusicSlider.value != value;
+            _optionsMusicSlider.value = value;
         }
 
         if(_musicXImage != null)

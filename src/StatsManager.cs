@@ -34,6 +34,12 @@ public class StatsManager : MonoBehaviour
     /// </summary>
     int curSwipeKilled = 0;
 
+    /// <summary>
+    /// The run's counters as they stood at the last roll into the lifetime totals. A seamless end
+    /// rolls the run at every death with lives left, so each roll adds only what came since.
+    /// </summary>
+    StatsData rolled = new StatsData();
+
     int PointsForSingleClick = 1;
     int PointsForMultiClickPerClick = 1;
     int PointsForPushbackMultiClickPerClick = 2;
@@ -196,6 +202,8 @@ public class StatsManager : MonoBehaviour
         // not 13. No OnScoreUpdated is raised here, so listeners keep the old value until the next
         // score change.
         statsData.game_amt_points = (int)(statsData.game_amt_points * ChallengeCustomObjectives.ContinuousResetMultiplier);
+        // The seamless end before this has rolled the points; the ones kept are not earned again.
+        rolled.game_amt_points = statsData.game_amt_points;
     }
 
     void OnGameEndedSeemless(bool success)
@@ -224,20 +232,22 @@ public class StatsManager : MonoBehaviour
         statsData.game_amt_bounceball_kills = 0;
         statsData.game_amt_waves_survived = 0;
         statsData.game_amt_points = 0;
+        rolled = new StatsData();
 
         curSwipeKilled = 0;
     }
 
     void OnGamePreEnded()
     {
-        statsData.lifetime_amt_singleclick_kills += statsData.game_amt_singleclick_kills;
-        statsData.lifetime_amt_multiclick_kills += statsData.game_amt_multiclick_kills;
-        statsData.lifetime_amt_pushbackmulticlick_kills += statsData.game_amt_pushbackmulticlick_kills;
-        statsData.lifetime_amt_ring_kills += statsData.game_amt_ring_kills;
-        statsData.lifetime_amt_swipe_kills += statsData.game_amt_swipe_kills;
-        statsData.lifetime_amt_bounceball_kills += statsData.game_amt_bounceball_kills;
-        statsData.lifetime_amt_waves_survived += statsData.game_amt_waves_survived;
-        statsData.lifetime_amt_points += statsData.game_amt_points;
+        statsData.lifetime_amt_singleclick_kills += statsData.game_amt_singleclick_kills - rolled.game_amt_singleclick_kills;
+        statsData.lifetime_amt_multiclick_kills += statsData.game_amt_multiclick_kills - rolled.game_amt_multiclick_kills;
+        statsData.lifetime_amt_pushbackmulticlick_kills += statsData.game_amt_pushbackmulticlick_kills - rolled.game_amt_pushbackmulticlick_kills;
+        statsData.lifetime_amt_ring_kills += statsData.game_amt_ring_kills - rolled.game_amt_ring_kills;
+        statsData.lifetime_amt_swipe_kills += statsData.game_amt_swipe_kills - rolled.game_amt_swipe_kills;
+        statsData.lifetime_amt_bounceball_kills += statsData.game_amt_bounceball_kills - rolled.game_amt_bounceball_kills;
+        statsData.lifetime_amt_waves_survived += statsData.game_amt_waves_survived - rolled.game_amt_waves_survived;
+        statsData.lifetime_amt_points += statsData.game_amt_points - rolled.game_amt_points;
+        rolled = JsonUtility.FromJson<StatsData>(JsonUtility.ToJson(statsData));
 
         if (ChallengeManager.instance.GetCurrentChallenge() == eChallenges.Endless
             && !ChallengeManager.instance.IsInRelaxationMode())

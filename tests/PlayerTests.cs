@@ -93,6 +93,20 @@ public class PlayerTests
             Assert.False(PlayerManager.instance.IsAlive);
             Assert.False(GameManager.instance.GetIsGameStarted());
             Assert.Equal(0, livesUpdates);
+
+            // Pausing shows a muted channel's slider at 0 and keeps its stored volume; a toggle
+            // that leaves a slider as it is does not swallow the next slide.
+            var options = GameManager.instance.optionsData;
+            float music = options.music_volume;
+            GameManager.instance.ToggleOptionsMusic();
+            MenuManager.instance.Button_Play();
+            WaitFor(host, () => PlayerManager.instance.IsAlive, 10);
+            host.Execute("key escape");
+            Assert.Equal(music, options.music_volume);
+            host.Execute("slide _optionsSoundsSlider 0");
+            host.Execute("click Button_Pause_Sounds");
+            host.Execute("slide _optionsSoundsSlider 0.8");
+            Assert.Equal(0.8f, options.sounds_volume);
         }
         finally
         {

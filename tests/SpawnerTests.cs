@@ -224,6 +224,31 @@ public class SpawnerTests
     }
 
     [Fact]
+    public void ASurviveRunKeepsItsTimeAtADeathAndCountsEachKillOnce()
+    {
+        var host = Play(eChallenges.Swipes);
+        int kills = 0;
+        Action<SwipeDeathStruct> onKill = d => kills++;
+        Enemy_Swipe.OnSwipeEnemyDead += onKill;
+        try
+        {
+            FightUntil(host, () => ChallengeCustomObjectives.GetElapsedTime() >= 6 && kills > 0, 30, () => { });
+            PlayerManager.instance.KillPlayer();
+            host.Wait(0.1f);
+            int elapsed = ChallengeCustomObjectives.GetElapsedTime();
+            WaitFor(host, () => PlayerManager.instance.IsAlive, 5);
+            Assert.Equal(elapsed, ChallengeCustomObjectives.GetElapsedTime());
+
+            FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedSwipes, 90, () => { });
+            Assert.Equal(kills, GameSave.current.stats.lifetime_amt_swipe_kills);
+        }
+        finally
+        {
+            Enemy_Swipe.OnSwipeEnemyDead -= onKill;
+        }
+    }
+
+    [Fact]
     public void EachBossFightRunsToItsDeathAndCompletion()
     {
         var host = Play(eChallenges.Boss1);
@@ -250,6 +275,13 @@ public class SpawnerTests
         Assert.True(UnityEngine.Object.FindObjectOfType<EnemySpawner_Flickers>()._flickerScreen.color.a > 0f);
         Assert.Equal(1, Score);
         FightUntil(host, () => Live<Enemy_SingleClick>().Count >= 3, 10, () => { });
+        // Completed on a kill, whose sound comes in the same frame as the end stinger.
+        GameSave.current.stats.game_amt_points = (int)Field(UnityEngine.Object.FindObjectOfType<ChallengeCustomObjectives>(), "_currentTargetScore") - 1;
+        var last = Live<Enemy_SingleClick>().First(e => (bool)Field(e, "_isActive"));
+        if (last.IsLeft != PlayerManager.isLeft) Cross(host);
+        host.Wait(0.3f);
+        TapOn(host, last);
+        WaitFor(host, () => host.Look().Contains("ChallengeEndStinger"), 1);
 
         // Leaking: a leak opens and drips swipe enemies from its spot.
         host = Play(eChallenges.Leaking);
