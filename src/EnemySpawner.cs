@@ -83,9 +83,11 @@ public class EnemySpawner : MonoBehaviour
     private const float SPAWN_SPEED_MULTIPLIER_MAX = 1.5f;
     private const float DELAY_BETWEEN_WAVES = 0.5f;
 
-    private const float DUET_SPIKE_SPEED_START = 4f;
+    // A spike must cross a player's kill zone (1.5 units) in less than a move (0.2 s), the only
+    // time the doubled player of Duet is off both lanes.
+    private const float DUET_SPIKE_SPEED_START = 12f;
     private const float DUET_SPIKE_SPEED_PER_WAVE = 0.1f;
-    private const float DUET_SPIKE_SPEED_MAX = 6f;
+    private const float DUET_SPIKE_SPEED_MAX = 15f;
     // Spike balls leave the screen long before this; it only keeps their lifetime from ending.
     private const float DUET_SPIKE_LIFETIME = 1000f;
     // One Duet wave in this many is a ring wave rather than a spike wave.

@@ -160,9 +160,13 @@ public class PlayerManager : MonoBehaviour
         LeanTouch.OnFingerDown += callback;
     }
 
+    /// <summary>
+    /// A moving player can't be hit: it has left its target and not yet reached the other one, so
+    /// a move while rings close on both targets, or spikes cross both lanes, escapes them.
+    /// </summary>
     public bool IsVulnerable()
     {
-        return _isAlive;
+        return _isAlive && !_isMoving;
     }
 
     /// <summary>

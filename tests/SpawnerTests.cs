@@ -268,6 +268,39 @@ public class SpawnerTests
         FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedSpeedrun2, 75, () => { });
     }
 
+    /// <summary>Plays the wave alone (the challenge's own waves stopped), crosses `move` seconds
+    /// after it starts and tells whether a life was lost.</summary>
+    static bool CostsALife(eChallenges challenge, SpawnWave wave, float move)
+    {
+        var host = Play(challenge);
+        var spawner = EnemySpawner.instance;
+        spawner.StopAllCoroutines();
+        int lives = GameManager.instance.SeemlessLivesLeft;
+        spawner.StartCoroutine(wave.Spawn(spawner, 1f));
+        host.Wait(move);
+        Cross(host);
+        host.Wait(1.5f);
+        return GameManager.instance.SeemlessLivesLeft < lives;
+    }
+
+    [Fact]
+    public void AMoveWithinTheClosingWindowEscapesMirrorRingsAndDuetSpikes()
+    {
+        // Mirror twins a ring on the other target; both check the player from 0.1 s before their
+        // end to the end of a 0.025 s grace. A move after that is too late.
+        float close = EnemySpawnerWaves.SpawnSpeed_Fast + EnemySpawnerWaves.Ring_Duration - 0.1f;
+        for (float t = close; t <= close + 0.125f; t += GameHost.FrameTime)
+            Assert.False(CostsALife(eChallenges.Mirror, EnemySpawnerWaves.GetMirrorWaveType(EwaveTypes_Mirror.MirrorRings2), t));
+        Assert.True(CostsALife(eChallenges.Mirror, EnemySpawnerWaves.GetMirrorWaveType(EwaveTypes_Mirror.MirrorRings2), close + 0.3f));
+
+        // Duet: spike groups (12 units/s) cross both lane centres, where the player and its
+        // mirrored body stand; a move begun 0.05 to 0.15 s before they get there escapes them.
+        float arrive = EnemySpawnerWaves.Duet_SpawnSpeed_Spike_Delay_Normal + EnemySpawnerWaves.Duet_Spike_Y_Max / 12f;
+        for (int frames = 3; frames <= 9; frames++)
+            Assert.False(CostsALife(eChallenges.Duet, EnemySpawnerWaves.GetDuetWaveType(EwaveTypes_Duet.BothSidesClockwise), arrive - frames * GameHost.FrameTime));
+        Assert.True(CostsALife(eChallenges.Duet, EnemySpawnerWaves.GetDuetWaveType(EwaveTypes_Duet.BothSidesClockwise), arrive));
+    }
+
     [Fact]
     public void HoopsAndDuetTurnTheRingRules()
     {
