@@ -137,7 +137,7 @@ public class EnemySpawner : MonoBehaviour
         TutorialManager.OnTutorialSurvivePhase += OnTutorialSurvivePhase;
         TutorialManager.OnTutorialCompleted += OnTutorialCompleted;
 
-        FinaleManager.OnFinaleSucceededStart += OnFinaleSucceeded;
+        FinaleManager.OnFinaleSucceededStop += OnFinaleSucceeded;
 
         Boss_Worm.OnBossWormDead += OnBossWormDead;
         Boss_Middle.OnBossMiddleDead += OnBossMiddleDead;
@@ -162,7 +162,7 @@ public class EnemySpawner : MonoBehaviour
         TutorialManager.OnTutorialSurvivePhase -= OnTutorialSurvivePhase;
         TutorialManager.OnTutorialCompleted -= OnTutorialCompleted;
 
-        FinaleManager.OnFinaleSucceededStart -= OnFinaleSucceeded;
+        FinaleManager.OnFinaleSucceededStop -= OnFinaleSucceeded;
 
         Boss_Worm.OnBossWormDead -= OnBossWormDead;
         Boss_Middle.OnBossMiddleDead -= OnBossMiddleDead;
@@ -593,7 +593,7 @@ public class EnemySpawner : MonoBehaviour
 
     /// <summary>
     /// FinaleManager's own OnFinaleCompleted fires on both outcomes; only a success completes the
-    /// Finale challenge.
+    /// Finale challenge, once its sequence (which counts the completed challenges) is over.
     /// </summary>
     private void OnFinaleSucceeded()
     {
