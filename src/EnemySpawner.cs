@@ -336,6 +336,7 @@ public class EnemySpawner : MonoBehaviour
             {
                 yield return StartCoroutine(wave.Spawn(this, _spawnSpeedMultiplier));
                 _spawnSpeedMultiplier = Mathf.Min(_spawnSpeedMultiplier + SPAWN_SPEED_MULTIPLIER_PER_WAVE, SPAWN_SPEED_MULTIPLIER_MAX);
+                GameManager.instance.GetStatsData().game_amt_waves_survived++;
             }
 
             yield return new WaitForSeconds(DELAY_BETWEEN_WAVES / _spawnSpeedMultiplier);
@@ -491,6 +492,7 @@ public class EnemySpawner : MonoBehaviour
                 {
                     yield return StartCoroutine(wave.Spawn(this, _spawnSpeedMultiplier));
                     _spawnSpeedMultiplier = Mathf.Min(_spawnSpeedMultiplier + SPAWN_SPEED_MULTIPLIER_PER_WAVE, SPAWN_SPEED_MULTIPLIER_MAX);
+                    GameManager.instance.GetStatsData().game_amt_waves_survived++;
                 }
                 yield return new WaitForSeconds(DELAY_BETWEEN_WAVES / _spawnSpeedMultiplier);
             }

@@ -45,6 +45,10 @@ public class SpawnerTests
     {
         var host = Play(eChallenges.Stage1);
         WaitFor(host, () => Live<Enemy>().Count > 0, 5);
+        // The waves played are counted as survived, and saved (a new start saves and reloads).
+        host.Wait(40f);
+        GameHost.Start(Application.persistentDataPath);
+        Assert.True(GameManager.instance.GetStatsData().game_amt_waves_survived > 0);
 
         // The same rules on a quiet field: the middle boss spawns nothing before the player first
         // crosses the middle.
