@@ -90,8 +90,6 @@ public class EnemySpawner : MonoBehaviour
     private const float DUET_SPIKE_SPEED_MAX = 15f;
     // Spike balls leave the screen long before this; it only keeps their lifetime from ending.
     private const float DUET_SPIKE_LIFETIME = 1000f;
-    // One Duet wave in this many is a ring wave rather than a spike wave.
-    private const int DUET_RING_WAVE_EVERY = 4;
 
     private const float LEAK_DELAY = 2.5f;
     private const float LEAK_DURATION = 2f;
