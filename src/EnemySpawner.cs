@@ -83,13 +83,13 @@ public class EnemySpawner : MonoBehaviour
     private const float SPAWN_SPEED_MULTIPLIER_MAX = 1.5f;
     private const float DELAY_BETWEEN_WAVES = 0.5f;
 
-    private const float DUET_SPIKE_SPEED_START = 4f;
+    // A spike must cross a player's kill zone (1.5 units) in less than a move (0.2 s), the only
+    // time the doubled player of Duet is off both lanes.
+    private const float DUET_SPIKE_SPEED_START = 12f;
     private const float DUET_SPIKE_SPEED_PER_WAVE = 0.1f;
-    private const float DUET_SPIKE_SPEED_MAX = 6f;
+    private const float DUET_SPIKE_SPEED_MAX = 15f;
     // Spike balls leave the screen long before this; it only keeps their lifetime from ending.
     private const float DUET_SPIKE_LIFETIME = 1000f;
-    // One Duet wave in this many is a ring wave rather than a spike wave.
-    private const int DUET_RING_WAVE_EVERY = 4;
 
     private const float LEAK_DELAY = 2.5f;
     private const float LEAK_DURATION = 2f;
@@ -135,7 +135,7 @@ public class EnemySpawner : MonoBehaviour
         TutorialManager.OnTutorialSurvivePhase += OnTutorialSurvivePhase;
         TutorialManager.OnTutorialCompleted += OnTutorialCompleted;
 
-        FinaleManager.OnFinaleSucceededStart += OnFinaleSucceeded;
+        FinaleManager.OnFinaleSucceededStop += OnFinaleSucceeded;
 
         Boss_Worm.OnBossWormDead += OnBossWormDead;
         Boss_Middle.OnBossMiddleDead += OnBossMiddleDead;
@@ -160,7 +160,7 @@ public class EnemySpawner : MonoBehaviour
         TutorialManager.OnTutorialSurvivePhase -= OnTutorialSurvivePhase;
         TutorialManager.OnTutorialCompleted -= OnTutorialCompleted;
 
-        FinaleManager.OnFinaleSucceededStart -= OnFinaleSucceeded;
+        FinaleManager.OnFinaleSucceededStop -= OnFinaleSucceeded;
 
         Boss_Worm.OnBossWormDead -= OnBossWormDead;
         Boss_Middle.OnBossMiddleDead -= OnBossMiddleDead;
@@ -334,6 +334,7 @@ public class EnemySpawner : MonoBehaviour
             {
                 yield return StartCoroutine(wave.Spawn(this, _spawnSpeedMultiplier));
                 _spawnSpeedMultiplier = Mathf.Min(_spawnSpeedMultiplier + SPAWN_SPEED_MULTIPLIER_PER_WAVE, SPAWN_SPEED_MULTIPLIER_MAX);
+                GameManager.instance.GetStatsData().game_amt_waves_survived++;
             }
 
             yield return new WaitForSeconds(DELAY_BETWEEN_WAVES / _spawnSpeedMultiplier);
@@ -489,6 +490,7 @@ public class EnemySpawner : MonoBehaviour
                 {
                     yield return StartCoroutine(wave.Spawn(this, _spawnSpeedMultiplier));
                     _spawnSpeedMultiplier = Mathf.Min(_spawnSpeedMultiplier + SPAWN_SPEED_MULTIPLIER_PER_WAVE, SPAWN_SPEED_MULTIPLIER_MAX);
+                    GameManager.instance.GetStatsData().game_amt_waves_survived++;
                 }
                 yield return new WaitForSeconds(DELAY_BETWEEN_WAVES / _spawnSpeedMultiplier);
             }
@@ -591,7 +593,7 @@ public class EnemySpawner : MonoBehaviour
 
     /// <summary>
     /// FinaleManager's own OnFinaleCompleted fires on both outcomes; only a success completes the
-    /// Finale challenge.
+    /// Finale challenge, once its sequence (which counts the completed challenges) is over.
     /// </summary>
     private void OnFinaleSucceeded()
     {
