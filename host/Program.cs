@@ -1,4 +1,5 @@
-// The start: builds the scene, then runs typed lines from standard input until `quit` or its end.
+// The start: builds the scene, then runs typed lines from standard input until `quit`, its end or
+// the game's own Application.Quit, and ends the scene as an app quits (OnDisable, OnDestroy).
 using System;
 using UnityEngine;
 
@@ -15,6 +16,7 @@ public static class Program
             if (output == null || Application.quitRequested) break;
             Console.Write(output);
         }
+        Stubs.Engine.Reset();
         return 0;
     }
 }

@@ -30,4 +30,15 @@ public class BootTests
         Assert.Equal(eChallenges.Stage1, ChallengeManager.instance.GetCurrentChallenge());
         Assert.True(GameManager.instance.optionsData.sounds_muted);
     }
+
+    [Fact]
+    public void QuittingSavesLikeAnAppQuit()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "boot-" + System.Guid.NewGuid().ToString("N"));
+        GameHost.Start(dir);
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        System.Console.SetIn(new StringReader("click Button_Play\nwait 15\nquit\n"));
+        Program.Main(new[] { dir });
+        Assert.DoesNotContain("\"lifetime_amt_deaths_total\":0,", File.ReadAllText(Path.Combine(dir, "GameSave.json")));
+    }
 }
