@@ -195,11 +195,11 @@ public partial class GameHost
         var cm = ChallengeManager.instance;
         if (cm != null) sb.AppendLine($"challenge: {cm.GetCurrentChallenge()}");
         if (PaletteManager.instance != null) sb.AppendLine($"palette: {PaletteManager.instance.GetColorPalette()}");
-        if (gm != null) sb.AppendLine($"game started: {gm.GetIsGameStarted()}, score: {gm.GetScore()}, objective: {ChallengeCustomObjectives.currentChallengeType}");
+        if (gm != null) sb.AppendLine($"game started: {gm.GetIsGameStarted()}, objective: {ChallengeCustomObjectives.currentChallengeType}");
         var lives = UnityEngine.Object.FindObjectOfType<UILivesCounter>();
         if (lives != null)
         {
-            var icons = lives.GetComponentsInChildren<Image>().Where(i => i.sprite != null && i.sprite.name.EndsWith("LifeSprite")).ToList();
+            var icons = lives.GetComponentsInChildren<Image>().Where(i => i.name.StartsWith("Life") && i.enabled && i.sprite != null).ToList();
             if (icons.Count > 0) sb.AppendLine($"lives: {icons.Count(i => i.sprite.name == "_fullLifeSprite")}/{icons.Count}");
         }
         LookMenu(sb);
@@ -211,9 +211,11 @@ public partial class GameHost
             sb.AppendLine($"boss: {b.GetType().Name} at {b.transform.position}");
         foreach (var t in Engine.AllGameObjects.Where(g => g.activeInHierarchy))
         {
-            foreach (var text in t.GetComponents<Text>()) if (!string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
-            foreach (var text in t.GetComponents<TMPro.TMP_Text>()) if (!string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
+            foreach (var text in t.GetComponents<Text>()) if (text.color.a > 0 && !string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
+            foreach (var text in t.GetComponents<TMPro.TMP_Text>()) if (text.color.a > 0 && !string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
         }
+        if (Object.FindObjectOfType<TrailerIdlePlayer>() is TrailerIdlePlayer trailer && trailer.player.isPlaying) sb.AppendLine("trailer playing");
+        sb.AppendLine("volumes (dB): " + string.Join(", ", MixerParameters.Where(p => p.Contains("Volume")).Select(p => Mixer.GetFloat(p, out float v) ? $"{p} {v:0.#}" : p)));
         var sounds = Engine.AllGameObjects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<AudioSource>())
             .SelectMany(s => s.playingClips).Select(c => c.name).Distinct();
         sb.AppendLine("sounds: " + string.Join(", ", sounds));

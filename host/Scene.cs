@@ -9,12 +9,14 @@ using UnityEngine.UI;
 
 public partial class GameHost
 {
+    static readonly string[] MixerParameters = { "MasterCutoffFreq", "MasterVolume", "PlayerInteractionFeedbackVolume",
+        "MasterMusicVolume", "SFXVolume", "MusicVolume", "LayerTrackVolume", "CrescendoVolume", "MasterMusicVolumeGameplay" };
+
     void BuildScene()
     {
         _prefabs = new GameObject("Prefabs");
         _prefabs.SetActive(false);
-        Mixer = AudioMixer.Create("MainMixer", "MasterCutoffFreq", "MasterVolume", "PlayerInteractionFeedbackVolume",
-            "MasterMusicVolume", "SFXVolume", "MusicVolume", "LayerTrackVolume", "CrescendoVolume", "MasterMusicVolumeGameplay");
+        Mixer = AudioMixer.Create("MainMixer", MixerParameters);
         DataAssets();
 
         var cam = NewObject("Main Camera");

@@ -53,6 +53,23 @@ public class MenuTests
     }
 
     [Fact]
+    public void LookShowsWhatTheScreenShows()
+    {
+        var host = GameHost.Start();
+        host.Wait(1.5f);
+        Assert.DoesNotContain("QuitConfirm", host.Look());
+        host.Wait(30f);
+        Assert.Contains("trailer playing", host.Look());
+        Assert.Contains("MasterVolume -80,", host.Look());
+        host.Execute("tap 0 0");
+        Assert.DoesNotContain("trailer", host.Look());
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        host.Execute("click Button_Play");
+        host.Wait(4f);
+        Assert.Contains("lives: 4/5", host.Look());
+    }
+
+    [Fact]
     public void FreshGamePlaysTheIntroThenTheTutorialAndMovesToStage1()
     {
         var host = GameHost.Start();

@@ -182,7 +182,7 @@ public class SpawnerTests
         FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss1, 240, () => HitWorm(host));
         var data = ChallengeManager.instance.challengeData;
         Assert.True(data.Stage3 && data.Speedrun1 && data.Rings && data.Predator && data.SuperHot && data.Duet);
-        host.Wait(1f);
+        host.Wait(3f);
         string look = host.Look();
         Assert.Contains("You completed Boss 1", look);
         Assert.Contains("Unlocked", look);
