@@ -52,6 +52,7 @@ public partial class GameHost
         var music = Add<UI_MusicButton>(MenuButton(options, "Button_Music", null));
         music.GetComponent<Button>().onClick.AddListener(() => { gm.ToggleOptionsMusic(); music.UpdateUI(); });
         MenuButton(options, "Button_HighPerf", gm.ToggleOptionsHighPerf);
+        MenuButton(options, "Button_Movement", gm.ToggleOptionsMovement);
         MenuButton(options, "Button_CloseOptions", () => menu.CloseSubMenu(MenuManager.SUBMENU_OPTIONS));
 
         // The language screen and the challenge list are kept in their panels (built in BuildMenus).
@@ -72,6 +73,8 @@ public partial class GameHost
         MenuButton(pauseUI, "Button_Pause_Sounds", pause.Button_Options_Sounds);
         MenuButton(pauseUI, "Button_Pause_Music", pause.Button_Options_Music);
         MenuButton(pauseUI, "Button_Pause_HighPerf", pause.Button_Options_HighPerf);
+        pause._optionsSoundsSlider.transform.SetParent(pauseUI.transform, false);
+        pause._optionsMusicSlider.transform.SetParent(pauseUI.transform, false);
         pause._optionsSoundsSlider.onValueChanged.AddListener(v => pause.Slider_Options_Sounds());
         pause._optionsMusicSlider.onValueChanged.AddListener(v => pause.Slider_Options_Music());
     }

@@ -62,6 +62,7 @@ public partial class GameHost
         var fx = Add<MidScreenFXManager>(midFx);
         fx.FXObject_Default = NewObject("FX_Default", midFx.transform);
         Add<ParticleSystem>(fx.FXObject_Default);
+        Add<DisableOnHighPerf>(gameplay).goToActivate = midFx;
 
         BuildHud();
         BuildMenus();

@@ -26,6 +26,9 @@ public class MenuTests
         host.Execute("click Button_Options");
         host.Execute("click Button_Sounds");
         host.Execute("click Button_HighPerf");
+        host.Execute("click Button_Movement");
+        Assert.Null(GameObject.Find("MidScreenFX"));
+        Assert.Equal("no such slider\n", host.Execute("slide _optionsSoundsSlider 0.5"));
 
         host.Execute("click Button_Quit");
         Assert.False(Application.quitRequested);
@@ -49,6 +52,7 @@ public class MenuTests
         GameHost.Start(dir);
         Assert.True(GameManager.instance.optionsData.sounds_muted);
         Assert.True(GameManager.instance.optionsData.low_quality);
+        Assert.False(GameManager.instance.optionsData.auto_move);
         Assert.Equal((int)eLanguages.French, GameManager.instance.optionsData.language);
     }
 
