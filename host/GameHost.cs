@@ -135,10 +135,13 @@ public partial class GameHost
         }
         Up();
     }
-    /// <summary>Runs the onClick of the active button object with that name.</summary>
+    /// <summary>Shown on screen: active and under no faded-out CanvasGroup.</summary>
+    static bool Shown(GameObject g) => g.activeInHierarchy && g.GetComponentsInParent<CanvasGroup>().All(c => c.alpha > 0);
+
+    /// <summary>Runs the onClick of the shown button object with that name.</summary>
     public bool Click(string name)
     {
-        var buttons = Engine.AllGameObjects.Where(g => g.activeInHierarchy).Select(g => g.GetComponent<Button>()).Where(b => b != null).ToList();
+        var buttons = Engine.AllGameObjects.Where(Shown).Select(g => g.GetComponent<Button>()).Where(b => b != null).ToList();
         var button = buttons.FirstOrDefault(b => b.name == name)
             ?? buttons.FirstOrDefault(b => b.GetComponentsInChildren<Text>().Any(t => t.text == name));
         if (button == null) return false;
@@ -209,7 +212,7 @@ public partial class GameHost
         foreach (var e in enemies) sb.AppendLine($"enemy: {e.GetType().Name} at {e.transform.position}");
         foreach (var b in Engine.AllGameObjects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<Boss>()))
             sb.AppendLine($"boss: {b.GetType().Name} at {b.transform.position}");
-        foreach (var t in Engine.AllGameObjects.Where(g => g.activeInHierarchy))
+        foreach (var t in Engine.AllGameObjects.Where(Shown))
         {
             foreach (var text in t.GetComponents<Text>()) if (text.color.a > 0 && !string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
             foreach (var text in t.GetComponents<TMPro.TMP_Text>()) if (text.color.a > 0 && !string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");

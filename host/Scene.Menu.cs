@@ -55,10 +55,17 @@ public partial class GameHost
         MenuButton(options, "Button_Movement", gm.ToggleOptionsMovement);
         MenuButton(options, "Button_CloseOptions", () => menu.CloseSubMenu(MenuManager.SUBMENU_OPTIONS));
 
-        // The language screen and the challenge list are kept in their panels (built in BuildMenus).
+        // The language screen is kept in its panel, the colour list in the main one (built in
+        // BuildMenus). The challenge list stays enabled in the menu while its panel is closed
+        // (UIChallengeStore tracks its sub-menu itself), shown only while the panel is open.
         IntoPanel(Root("LanguageScreen"), language);
         MenuButton(language, "Button_CloseLanguage", () => menu.ToggleLocalizationScreen(false));
-        IntoPanel(Root("ChallengeList"), challenges);
+        var lists = Add<MenuListsView>(ui);
+        lists.colorList = Root("ColorList");
+        lists.challengeList = Add<CanvasGroup>(Root("ChallengeList"));
+        lists.challengeList.alpha = 0;
+        IntoPanel(lists.colorList, main);
+        IntoPanel(lists.challengeList.gameObject, ui);
         MenuButton(challenges, "Button_CloseChallenges", () => menu.CloseSubMenu(MenuManager.SUBMENU_CHALLENGES));
 
         Labelled(NewUIObject("BuyText", buy.transform), "Get the full game");
@@ -115,5 +122,27 @@ public partial class GameHost
         if (PauseManager.Paused) sb.AppendLine("paused");
         var buttons = Stubs.Engine.AllGameObjects.Where(g => g.activeInHierarchy && g.name.StartsWith("Button_") && g.GetComponent<Button>() != null);
         sb.AppendLine("buttons: " + string.Join(", ", buttons.Select(b => b.name)));
+    }
+}
+
+/// <summary>
+/// Host stand-in for the menu's list animations: the challenge list, kept enabled, is shown
+/// (CanvasGroup alpha) only while its sub-menu is open, and covers the colour list meanwhile.
+/// </summary>
+public class MenuListsView : MonoBehaviour
+{
+    public GameObject colorList;
+    public CanvasGroup challengeList;
+
+    void OnEnable() { MenuManager.OnSubMenuOpen += Open; MenuManager.OnSubMenuClose += Close; }
+    void OnDisable() { MenuManager.OnSubMenuOpen -= Open; MenuManager.OnSubMenuClose -= Close; }
+    void Open(int subMenu) => Show(subMenu, true);
+    void Close(int subMenu) => Show(subMenu, false);
+
+    void Show(int subMenu, bool open)
+    {
+        if (subMenu != MenuManager.SUBMENU_CHALLENGES) return;
+        challengeList.alpha = open ? 1 : 0;
+        colorList.SetActive(!open);
     }
 }

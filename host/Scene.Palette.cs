@@ -19,7 +19,7 @@ public partial class GameHost
     partial void WirePalette()
     {
         // The lists scroll while their scroll view is shown; the entries follow the scroll.
-        var colorList = _roots.First(g => g.name == "ColorList");
+        var colorList = Engine.AllGameObjects.First(g => g.name == "ColorList");
         var colorStore = colorList.GetComponentInChildren<UIColorStore>(true);
         colorStore._scrollZone = colorList;
         ScrollLayout(colorList, colorStore.transform);

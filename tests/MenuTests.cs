@@ -16,6 +16,8 @@ public class MenuTests
         string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "menu-" + System.Guid.NewGuid().ToString("N"));
         var host = GameHost.Start(dir);
         host.Wait(1.5f);
+        host.Execute("click Button_Challenges");
+        host.Execute("click Button_CloseChallenges");
 
         host.Execute("click Button_Language");
         host.Execute("click Français");
@@ -39,6 +41,7 @@ public class MenuTests
         host.Execute("click Button_Challenges");
         host.Wait(0.1f);
         Transform rows = GameObject.Find("ChallengeStore").transform;
+        Assert.Equal("Niveau 1", rows.GetChild((int)eChallenges.Stage1).Find("Name").GetComponent<UnityEngine.UI.Text>().text);
         rows.GetChild((int)eChallenges.Stage1).Find("_textRectTransform").position = new Vector3(0, -2, 0);
         host.Wait(1f);
         Assert.Equal(eChallenges.Stage1, ChallengeManager.instance.GetCurrentChallenge());
@@ -126,7 +129,7 @@ public class MenuTests
         host.Execute("click Button_Endless");
         Assert.True(ChallengeManager.instance.IsInEndlessMode());
         host.Wait(5f);
-        host.Execute("drag 3.6 -3.4 7 -3.0");
+        host.Execute("drag 4.8 3.7 6.5 1.2");
         host.Wait(35f);
         Assert.False(GameManager.instance.GetIsGameStarted());
         Assert.True(GameManager.instance.GetScore() > 0);

@@ -41,7 +41,11 @@ public class PaletteTests
         Assert.Equal(-2f, anarchyLock.transform.parent.Find("_textRectTransform").position.y, 1);
         Assert.Equal(eColorPalettes.Sepia, Palettes.GetColorPalette());
 
-        GameHost.Start(dir);
+        host = GameHost.Start(dir);
+        Assert.Equal(eColorPalettes.Sepia, Palettes.GetColorPalette());
+        host.Execute("click Button_Challenges");
+        host.Execute("scroll 1");
+        host.Wait(2.5f);
         Assert.Equal(eColorPalettes.Sepia, Palettes.GetColorPalette());
     }
 
@@ -53,6 +57,8 @@ public class PaletteTests
         Palettes.paletteData.Sepia = true;
         host.Execute("click Button_Endless");
         host.Wait(4f);
+        ScrollDown(host);
+        Assert.Equal(eColorPalettes.Monochrome, Palettes.GetColorPalette());
         host.Execute("key escape");
         Assert.True(PauseManager.Paused);
 
