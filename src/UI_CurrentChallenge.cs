@@ -2,7 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Shows the current challenge's name on enable and whenever UpdateUI is called.
+/// Shows the current challenge's name on enable, on a challenge or language change and whenever
+/// UpdateUI is called.
 /// </summary>
 public class UI_CurrentChallenge : MonoBehaviour
 {
@@ -14,6 +15,19 @@ public class UI_CurrentChallenge : MonoBehaviour
     {
       _text = GetComponent<Text> ();
     }
+    ChallengeManager.OnChallengeChanged += OnChallengeChanged;
+    LocalizationManager.OnLocalizationChanged += UpdateUI;
+    UpdateUI ();
+  }
+
+  void OnDisable ()
+  {
+    ChallengeManager.OnChallengeChanged -= OnChallengeChanged;
+    LocalizationManager.OnLocalizationChanged -= UpdateUI;
+  }
+
+  void OnChallengeChanged (eChallenges challenge)
+  {
     UpdateUI ();
   }
 

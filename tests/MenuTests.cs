@@ -45,6 +45,7 @@ public class MenuTests
         rows.GetChild((int)eChallenges.Stage1).Find("_textRectTransform").position = new Vector3(0, -2, 0);
         host.Wait(1f);
         Assert.Equal(eChallenges.Stage1, ChallengeManager.instance.GetCurrentChallenge());
+        Assert.Equal("Niveau 1", GameObject.Find("CurrentChallenge").GetComponent<UnityEngine.UI.Text>().text);
         rows.GetChild((int)eChallenges.Hoops).GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
         Assert.True(Panel(MenuManager.SUBMENU_BUY).activeSelf);
         Assert.False(GameManager.instance.GetIsGameStarted());
@@ -57,6 +58,7 @@ public class MenuTests
         Assert.True(GameManager.instance.optionsData.low_quality);
         Assert.False(GameManager.instance.optionsData.auto_move);
         Assert.Equal((int)eLanguages.French, GameManager.instance.optionsData.language);
+        Assert.Equal("Niveau 1", GameObject.Find("CurrentChallenge").GetComponent<UnityEngine.UI.Text>().text);
     }
 
     [Fact]
