@@ -135,10 +135,13 @@ public partial class GameHost
         }
         Up();
     }
-    /// <summary>Runs the onClick of the active button object with that name.</summary>
+    /// <summary>Shown on screen: active and under no faded-out CanvasGroup.</summary>
+    static bool Shown(GameObject g) => g.activeInHierarchy && g.GetComponentsInParent<CanvasGroup>().All(c => c.alpha > 0);
+
+    /// <summary>Runs the onClick of the shown button object with that name.</summary>
     public bool Click(string name)
     {
-        var buttons = Engine.AllGameObjects.Where(g => g.activeInHierarchy).Select(g => g.GetComponent<Button>()).Where(b => b != null).ToList();
+        var buttons = Engine.AllGameObjects.Where(Shown).Select(g => g.GetComponent<Button>()).Where(b => b != null).ToList();
         var button = buttons.FirstOrDefault(b => b.name == name)
             ?? buttons.FirstOrDefault(b => b.GetComponentsInChildren<Text>().Any(t => t.text == name));
         if (button == null) return false;
@@ -195,11 +198,11 @@ public partial class GameHost
         var cm = ChallengeManager.instance;
         if (cm != null) sb.AppendLine($"challenge: {cm.GetCurrentChallenge()}");
         if (PaletteManager.instance != null) sb.AppendLine($"palette: {PaletteManager.instance.GetColorPalette()}");
-        if (gm != null) sb.AppendLine($"game started: {gm.GetIsGameStarted()}, score: {gm.GetScore()}, objective: {ChallengeCustomObjectives.currentChallengeType}");
+        if (gm != null) sb.AppendLine($"game started: {gm.GetIsGameStarted()}, objective: {ChallengeCustomObjectives.currentChallengeType}");
         var lives = UnityEngine.Object.FindObjectOfType<UILivesCounter>();
         if (lives != null)
         {
-            var icons = lives.GetComponentsInChildren<Image>().Where(i => i.sprite != null && i.sprite.name.EndsWith("LifeSprite")).ToList();
+            var icons = lives.GetComponentsInChildren<Image>().Where(i => i.name.StartsWith("Life") && i.enabled && i.sprite != null).ToList();
             if (icons.Count > 0) sb.AppendLine($"lives: {icons.Count(i => i.sprite.name == "_fullLifeSprite")}/{icons.Count}");
         }
         LookMenu(sb);
@@ -209,11 +212,13 @@ public partial class GameHost
         foreach (var e in enemies) sb.AppendLine($"enemy: {e.GetType().Name} at {e.transform.position}");
         foreach (var b in Engine.AllGameObjects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<Boss>()))
             sb.AppendLine($"boss: {b.GetType().Name} at {b.transform.position}");
-        foreach (var t in Engine.AllGameObjects.Where(g => g.activeInHierarchy))
+        foreach (var t in Engine.AllGameObjects.Where(Shown))
         {
-            foreach (var text in t.GetComponents<Text>()) if (!string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
-            foreach (var text in t.GetComponents<TMPro.TMP_Text>()) if (!string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
+            foreach (var text in t.GetComponents<Text>()) if (text.color.a > 0 && !string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
+            foreach (var text in t.GetComponents<TMPro.TMP_Text>()) if (text.color.a > 0 && !string.IsNullOrEmpty(text.text)) sb.AppendLine($"text {t.name}: {text.text}");
         }
+        if (Object.FindObjectOfType<TrailerIdlePlayer>() is TrailerIdlePlayer trailer && trailer.player.isPlaying) sb.AppendLine("trailer playing");
+        sb.AppendLine("volumes (dB): " + string.Join(", ", MixerParameters.Where(p => p.Contains("Volume")).Select(p => Mixer.GetFloat(p, out float v) ? $"{p} {v:0.#}" : p)));
         var sounds = Engine.AllGameObjects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<AudioSource>())
             .SelectMany(s => s.playingClips).Select(c => c.name).Distinct();
         sb.AppendLine("sounds: " + string.Join(", ", sounds));

@@ -16,6 +16,8 @@ public class MenuTests
         string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "menu-" + System.Guid.NewGuid().ToString("N"));
         var host = GameHost.Start(dir);
         host.Wait(1.5f);
+        host.Execute("click Button_Challenges");
+        host.Execute("click Button_CloseChallenges");
 
         host.Execute("click Button_Language");
         host.Execute("click Français");
@@ -26,6 +28,9 @@ public class MenuTests
         host.Execute("click Button_Options");
         host.Execute("click Button_Sounds");
         host.Execute("click Button_HighPerf");
+        host.Execute("click Button_Movement");
+        Assert.Null(GameObject.Find("MidScreenFX"));
+        Assert.Equal("no such slider\n", host.Execute("slide _optionsSoundsSlider 0.5"));
 
         host.Execute("click Button_Quit");
         Assert.False(Application.quitRequested);
@@ -36,9 +41,11 @@ public class MenuTests
         host.Execute("click Button_Challenges");
         host.Wait(0.1f);
         Transform rows = GameObject.Find("ChallengeStore").transform;
+        Assert.Equal("Niveau 1", rows.GetChild((int)eChallenges.Stage1).Find("Name").GetComponent<UnityEngine.UI.Text>().text);
         rows.GetChild((int)eChallenges.Stage1).Find("_textRectTransform").position = new Vector3(0, -2, 0);
         host.Wait(1f);
         Assert.Equal(eChallenges.Stage1, ChallengeManager.instance.GetCurrentChallenge());
+        Assert.Equal("Niveau 1", GameObject.Find("CurrentChallenge").GetComponent<UnityEngine.UI.Text>().text);
         rows.GetChild((int)eChallenges.Hoops).GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
         Assert.True(Panel(MenuManager.SUBMENU_BUY).activeSelf);
         Assert.False(GameManager.instance.GetIsGameStarted());
@@ -49,7 +56,26 @@ public class MenuTests
         GameHost.Start(dir);
         Assert.True(GameManager.instance.optionsData.sounds_muted);
         Assert.True(GameManager.instance.optionsData.low_quality);
+        Assert.False(GameManager.instance.optionsData.auto_move);
         Assert.Equal((int)eLanguages.French, GameManager.instance.optionsData.language);
+        Assert.Equal("Niveau 1", GameObject.Find("CurrentChallenge").GetComponent<UnityEngine.UI.Text>().text);
+    }
+
+    [Fact]
+    public void LookShowsWhatTheScreenShows()
+    {
+        var host = GameHost.Start();
+        host.Wait(1.5f);
+        Assert.DoesNotContain("QuitConfirm", host.Look());
+        host.Wait(30f);
+        Assert.Contains("trailer playing", host.Look());
+        Assert.Contains("MasterVolume -80,", host.Look());
+        host.Execute("tap 0 0");
+        Assert.DoesNotContain("trailer", host.Look());
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        host.Execute("click Button_Play");
+        host.Wait(4f);
+        Assert.Contains("lives: 4/5", host.Look());
     }
 
     [Fact]
@@ -110,7 +136,7 @@ public class MenuTests
         host.Execute("click Button_Endless");
         Assert.True(ChallengeManager.instance.IsInEndlessMode());
         host.Wait(5f);
-        host.Execute("drag 3.6 -3.4 7 -3.0");
+        host.Execute("drag 4.8 3.7 6.5 1.2");
         host.Wait(35f);
         Assert.False(GameManager.instance.GetIsGameStarted());
         Assert.True(GameManager.instance.GetScore() > 0);
