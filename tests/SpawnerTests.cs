@@ -243,7 +243,8 @@ public class SpawnerTests
             WaitFor(host, () => PlayerManager.instance.IsAlive, 5);
             Assert.Equal(elapsed, ChallengeCustomObjectives.GetElapsedTime());
 
-            FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedSwipes, 90, () => { });
+            host.Execute("key escape");
+            host.Execute("click Button_BackToMenu");
             Assert.Equal(kills, GameSave.current.stats.lifetime_amt_swipe_kills);
         }
         finally
