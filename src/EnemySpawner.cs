@@ -409,7 +409,10 @@ public class EnemySpawner : MonoBehaviour
         {
             SpawnWave wave = EnemySpawnerWaves.GetSpeedrun2WaveType(type);
             if (wave != null)
+            {
                 yield return StartCoroutine(wave.Spawn(this, _spawnSpeedMultiplier));
+                GameManager.instance.GetStatsData().game_amt_waves_survived++;
+            }
         }
 
         while (_speedrunEnemiesAlive > 0)

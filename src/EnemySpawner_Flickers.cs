@@ -213,7 +213,9 @@ public class EnemySpawner_Flickers : MonoBehaviour
             // being replaced.
             for (int i = _enemyGO.Count - 1; i >= 0; i--)
             {
-                curEnemies.Add(new FlickerEnemyInfo(_enemyGO[i].transform.position, _enemyGO[i].OriginalLifetime));
+                // A respawn's own lifetime covers only its shorter start distance, so each keeps the
+                // lifetime its pace gives over the full OneClick_Distance.
+                curEnemies.Add(new FlickerEnemyInfo(_enemyGO[i].transform.position, _enemyGO[i].OriginalLifetime * EnemySpawnerWaves.OneClick_Distance / _enemyGO[i].OriginalDistance));
                 _enemyGO[i].OnClickDeadFlicker -= OnClickDeadFlicker;
             }
             // Clearing before respawning means the overlap check in SpawnTap only compares against
@@ -240,7 +242,7 @@ public class EnemySpawner_Flickers : MonoBehaviour
                 float distance = posAfterKill.magnitude;
                 // Lifetime scales with the remaining distance, and Mathf.Lerp clamps t to 0..1. An
                 // enemy halfway in (distance = OneClick_Distance / 2) respawns with half its
-                // original lifetime, so it arrives as if it had kept its pace.
+                // full-distance lifetime, so it arrives as if it had kept its pace.
                 float nextLifetime = Mathf.Lerp(0f, info.lifetime, distance / EnemySpawnerWaves.OneClick_Distance);
                 
                 // Each respawn picks its side independently, about half to each, but keeps its

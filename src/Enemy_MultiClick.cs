@@ -27,6 +27,11 @@ public abstract class Enemy_ClickEnemies : Enemy
             return _originalLifetime;
         }
     }
+    public float OriginalDistance {
+        get{
+            return (targetPosition - _originalStartPosition).magnitude;
+        }
+    }
 
     public UnityEngine.AnimationCurve MovementCurve;
 

@@ -230,6 +230,7 @@ public class StatsManager : MonoBehaviour
         statsData.game_amt_ring_kills = 0;
         statsData.game_amt_swipe_kills = 0;
         statsData.game_amt_bounceball_kills = 0;
+        statsData.game_amt_swapclick_kills = 0;
         statsData.game_amt_waves_survived = 0;
         statsData.game_amt_points = 0;
         rolled = new StatsData();

@@ -144,7 +144,9 @@ public class MenuTests
         Assert.True(MenuManager.instance.MenuUI.activeSelf);
 
         int deaths = stats.lifetime_amt_deaths_total;
+        stats.game_amt_swapclick_kills = 3;
         host.Execute("click Button_Relaxation");
+        Assert.Equal(0, stats.game_amt_swapclick_kills);
         Assert.True(ChallengeManager.instance.IsInRelaxationMode());
         host.Wait(40f);
         Assert.True(stats.lifetime_amt_deaths_total > deaths);

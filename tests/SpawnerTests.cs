@@ -279,7 +279,20 @@ public class SpawnerTests
         TapOn(host, pair.First(e => !e.IsLeft));
         Assert.True(UnityEngine.Object.FindObjectOfType<EnemySpawner_Flickers>()._flickerScreen.color.a > 0f);
         Assert.Equal(1, Score);
-        FightUntil(host, () => Live<Enemy_SingleClick>().Count >= 3, 10, () => { });
+        FightUntil(host, () => Active().Count >= 3, 10, () => { });
+        // Reshuffle after reshuffle, each respawn keeps its wave's pace (lifetime over start distance).
+        List<Enemy_SingleClick> Active() => Live<Enemy_SingleClick>().Where(e => (bool)Field(e, "_isActive")).ToList();
+        float Pace(Enemy_SingleClick e) => e.OriginalLifetime / ((Vector3)Field(e, "_originalStartPosition") - (Vector3)Field(e, "targetPosition")).magnitude;
+        float pace = Pace(Active()[0]);
+        for (int i = 0; i < 2; i++)
+        {
+            host.Wait(1f);
+            // A kill made while the player moves removes only that enemy.
+            if (PlayerManager.isLeft) Cross(host);
+            host.Wait(0.3f);
+            TapOn(host, Active().First(e => !e.IsLeft));
+            Assert.All(Active(), e => Assert.Equal(pace, Pace(e), 3));
+        }
         // Completed on a kill, whose sound comes in the same frame as the end stinger.
         GameSave.current.stats.game_amt_points = (int)Field(UnityEngine.Object.FindObjectOfType<ChallengeCustomObjectives>(), "_currentTargetScore") - 1;
         var last = Live<Enemy_SingleClick>().First(e => (bool)Field(e, "_isActive"));
@@ -303,6 +316,7 @@ public class SpawnerTests
         // Speedrun2: the seven push-back waves, won once every push-back enemy is dead.
         host = Play(eChallenges.Speedrun2);
         FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedSpeedrun2, 75, () => { });
+        Assert.Equal(7, GameManager.instance.GetStatsData().game_amt_waves_survived);
     }
 
     /// <summary>Plays the wave alone (the challenge's own waves stopped), crosses `move` seconds
