@@ -336,10 +336,11 @@ public class GameManager : MonoBehaviour
         else
         {
             Destroy(gameObject);
+            return;
         }
 
-        // Progress is loaded on every Awake, including duplicates. Each saved section falls back
-        // to a fresh default object when the save lacks it.
+        // Progress is loaded by the first instance only; a duplicate has no managers to fill. Each
+        // saved section falls back to a fresh default object when the save lacks it.
         SaveAndLoad.Load();
 
         optionsData = GameSave.current.options;
@@ -664,8 +665,10 @@ public class GameManager : MonoBehaviour
     /// </summary>
     private void OnDestroy()
     {
-        if (instance == this)
-            instance = null;
+        if (instance != this)
+            return;
+
+        instance = null;
 
         // Progress is saved when the manager is destroyed, including on application quit.
         SaveGame();

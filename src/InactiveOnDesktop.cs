@@ -12,6 +12,10 @@ public class InactiveOnDesktop : MonoBehaviour
     /// </summary>
     private void Awake()
     {
+        // Mobile builds keep the object, except Android when AlsoInactiveOnAndroid is set.
+        if (Application.isMobilePlatform && !(AlsoInactiveOnAndroid && Application.platform == RuntimePlatform.Android))
+            return;
+
         if (DestroyObject)
             Destroy(gameObject);
         else

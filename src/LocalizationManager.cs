@@ -77,7 +77,7 @@ public class LocalizationManager : MonoBehaviour
       CustomLogger.LogError ("Cannot find file : " + textPath);
     }
 
-    isReady = true;
+    isReady = localizedText != null;
 
     // Raised after the table is replaced, so LocalizedText components re-read their values from
     // the new language.

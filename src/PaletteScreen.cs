@@ -40,6 +40,7 @@ public class PaletteScreen : MonoBehaviour
         Destroy (t[i].gameObject);
       }
     }
+    paletteOrbs.Clear ();
 
     // Checks the first 32 eColorPalettes values.
     for (int i = 0; i < 32; ++i)

@@ -16,7 +16,7 @@ public class PlatformDependantSprite : MonoBehaviour
         // Objects without a SpriteRenderer are left unchanged.
         if (spriteRenderer != null)
         {
-            spriteRenderer.sprite = desktop;
+            spriteRenderer.sprite = Application.isMobilePlatform ? mobile : desktop;
         }
     }
 }

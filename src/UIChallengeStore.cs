@@ -214,12 +214,12 @@ public class UIChallengeStore : MonoBehaviour
                 else if ( Input.GetAxis( "Mouse ScrollWheel" ) < 0f )
                 {
                     // Scroll down => Move right
-                    _scrollSnap.MoveTo( Mathf.Min( 32, _targetChallenge += 1 ) );
+                    _scrollSnap.MoveTo( Mathf.Min( 31, _targetChallenge += 1 ) );
                 }
             }
 
-            // Keeps the target index within 0..32 whatever the wheel did.
-            _targetChallenge = Mathf.Clamp( _targetChallenge, 0, 32 );
+            // Keeps the target index within 0..31 whatever the wheel did.
+            _targetChallenge = Mathf.Clamp( _targetChallenge, 0, 31 );
 
             // Update entry distance from the middle of the screen as we scroll
             for ( int i = 0; i < ChallengeEntriesObject.Length; i++ )
@@ -380,7 +380,9 @@ public class UIChallengeStore : MonoBehaviour
 
             eColorPalettes palette = ChallengeManager.instance.GetLinkedColorPalette( (eChallenges)_targetChallenge );
 
-            if ( PaletteManager.instance.GetColorPalette( ) != palette )
+            // Intro links to no palette (Count) and keeps the current one, as
+            // SetChallengeColorPalette does.
+            if ( palette != eColorPalettes.Count && PaletteManager.instance.GetColorPalette( ) != palette )
             {
                 PaletteManager.instance.SetColorPalette( palette, false );
             }

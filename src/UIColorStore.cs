@@ -108,16 +108,16 @@ public class UIColorStore : MonoBehaviour
             if (Input.GetAxis("Mouse ScrollWheel") > 0f) // forward
             {
                 // The target is changed before MoveTo, so one wheel tick moves one entry; the Max
-                // and Min only keep the requested screen inside 0..32.
+                // and Min only keep the requested screen inside 0..31.
                 _scrollSnap.MoveTo(Mathf.Max(0, _targetColor -= 1));
             }
             else if (Input.GetAxis("Mouse ScrollWheel") < 0f) // backwards
             {
-                _scrollSnap.MoveTo(Mathf.Min(32, _targetColor += 1));
+                _scrollSnap.MoveTo(Mathf.Min(31, _targetColor += 1));
             }
-            // Holds the target at 0..32 so repeated ticks at either end cannot push it past the
+            // Holds the target at 0..31 so repeated ticks at either end cannot push it past the
             // range.
-            _targetColor = Mathf.Clamp(_targetColor, 0, 32);
+            _targetColor = Mathf.Clamp(_targetColor, 0, 31);
 
             for (int i = 0; i < ColorEntriesObject.Length; i++)
             {

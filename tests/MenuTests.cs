@@ -62,6 +62,28 @@ public class MenuTests
     }
 
     [Fact]
+    public void WheelBackToTheIntroKeepsThePaletteAndPastTheLastChallengeStepsBackOne()
+    {
+        foreach (var (from, to) in new[] { (eChallenges.Intro, eChallenges.Intro), (eChallenges.Rainbow, eChallenges.Finale) })
+        {
+            var host = GameHost.Start();
+            BuyFullGame();
+            Data.Finale = Data.Rainbow = true;
+            ChallengeManager.instance.SetChallenge(from);
+            host.Execute("click Button_Challenges");
+            host.Wait(3f);
+            foreach (var tick in new[] { "scroll -1", "scroll 1" })
+            {
+                host.Execute(tick);
+                host.Wait(2.5f);
+            }
+            Assert.Equal(to, ChallengeManager.instance.GetCurrentChallenge());
+            Assert.Equal(eColorPalettes.Monochrome, PaletteManager.instance.GetColorPalette());
+            Assert.Empty(Stubs.Engine.Errors);
+        }
+    }
+
+    [Fact]
     public void LookShowsWhatTheScreenShows()
     {
         var host = GameHost.Start();
