@@ -219,7 +219,7 @@ public class ChallengeCustomObjectives : MonoBehaviour
     }
 
     /// <summary>
-    /// A successful end needs no handling here. On a lost life in continuous mode with 1 to 5 lives
+    /// A successful end needs no handling here. On a lost life in continuous mode with 1 to 4 lives
     /// left the objective is paused and partly reset; otherwise it is torn down as a normal game
     /// end.
     /// </summary>
@@ -230,7 +230,7 @@ public class ChallengeCustomObjectives : MonoBehaviour
 
         int remainingLives = GameManager.instance.SeemlessLivesLeft;
 
-        if(remainingLives > 0 && remainingLives <= 5 && GameManager.ContinuousMode)
+        if(remainingLives > 0 && remainingLives < 5 && GameManager.ContinuousMode)
         {
             PauseObjective();
         }
@@ -244,8 +244,8 @@ public class ChallengeCustomObjectives : MonoBehaviour
     {
         int remainingLives = GameManager.instance.SeemlessLivesLeft;
 
-        // The upper bound here is < 5, while the pause path allows <= 5, so with exactly 5 lives a
-        // paused objective is fully restarted rather than resumed.
+        // Five lives means they were just reset for a new challenge, so it starts afresh; the end
+        // before it tore the objective down rather than pausing it.
         if (remainingLives > 0 && remainingLives < 5 && GameManager.ContinuousMode)
         {
             ResumeObjective();

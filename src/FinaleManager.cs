@@ -95,8 +95,7 @@ public class FinaleManager : MonoBehaviour
         }
 
         yield return new WaitForSeconds(1f);
-        // This count excludes only Tutorial and Endless, while the orbs shown exclude Rainbow and
-        // Blur too, so success can occur with fewer than 16 completed orbs shown.
+        // Counts the same challenges as the coloured orbs, so success means 16 of them are shown.
         if (GetAmountCompletedChallenges() >= AMT_CHALLENGE_COMPLETED_FOR_COMPLETION)
         {
             if (OnFinaleSucceededStart != null)
@@ -383,7 +382,7 @@ public class FinaleManager : MonoBehaviour
         {
             eChallenges ch = (eChallenges)i;
             if (ChallengeManager.instance.IsChallengeCompleted(ch)
-                && ch != eChallenges.Tutorial && ch != eChallenges.Endless)
+                && ch != eChallenges.Tutorial && ch != eChallenges.Endless && ch != eChallenges.Intro && ch != eChallenges.Rainbow)
             {
                 _count++;
             }

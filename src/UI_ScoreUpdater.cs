@@ -475,9 +475,10 @@ public class UI_ScoreUpdater : MonoBehaviour
         StopAllCoroutines( );
         StartCoroutine( SetScore( GameManager.instance.GetScore( ) ) );
 
-        // GetComponentInChildren also searches the object itself, so if ScoreObjectiveText has no
-        // child text this returns ScoreObjectiveText and overwrites its own label.
-        TextMeshProUGUI text = ScoreObjectiveText.GetComponentInChildren<TextMeshProUGUI>( );
+        // The lookup lists the label itself first, so the number goes in its first child text, or
+        // in the label when it has none.
+        TextMeshProUGUI[] texts = ScoreObjectiveText.GetComponentsInChildren<TextMeshProUGUI>( );
+        TextMeshProUGUI text = texts[ texts.Length > 1 ? 1 : 0 ];
         text.text = scoreObjective.ToString( );
     }
 

@@ -113,14 +113,14 @@ public class MenuTests
         Assert.False(Data.Rainbow);
         Assert.True(MenuManager.instance.MenuUI.activeSelf);
 
-        // Intro, Tutorial and 15 others: 15 coloured orbs, the countdown ends at 1, and the Finale
+        // Intro, Tutorial and 16 others: 16 coloured orbs, the countdown ends at 0, and the Finale
         // completes (unlocking Rainbow) only at the end of the success sequence.
-        foreach (var f in typeof(ChallengeData).GetFields().Where(f => f.Name.StartsWith("Completed") && f.Name != "CompletedFinale").Take(17))
+        foreach (var f in typeof(ChallengeData).GetFields().Where(f => f.Name.StartsWith("Completed") && f.Name != "CompletedFinale").Take(18))
             f.SetValue(Data, true);
         ChallengeManager.instance.SetChallenge(eChallenges.Finale);
         host.Execute("click Button_Play");
         host.Wait(28f);
-        Assert.Equal("1", MenuManager.instance.FinaleManager._middleScreenText.text);
+        Assert.Equal("0", MenuManager.instance.FinaleManager._middleScreenText.text);
         Assert.False(Data.Rainbow || Data.CompletedFinale);
         host.Wait(8f);
         Assert.True(Data.Rainbow);

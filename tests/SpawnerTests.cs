@@ -180,6 +180,21 @@ public class SpawnerTests
     }
 
     [Fact]
+    public void AScoringObjectivePutsItsTargetInTheLabelsChildText()
+    {
+        var host = GameHost.Start();
+        var label = UnityEngine.Object.FindObjectOfType<UI_ScoreUpdater>().ScoreObjectiveText;
+        label.text = "Target";
+        var number = host.NewUIObject("Number", label.transform).AddComponent<TMPro.TextMeshProUGUI>();
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        MenuManager.instance.Button_Play();
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 10);
+        host.Wait(0.5f);
+        Assert.Equal("Target", label.text);
+        Assert.Equal("100", number.text);
+    }
+
+    [Fact]
     public void CompletingAChallengeRecordsUnlocksSavesAndMovesOn()
     {
         var host = Play(eChallenges.Boss1);
