@@ -420,6 +420,7 @@ public class Boss_Middle : Boss
 
 		if (HandleRotationCoroutine != null)
 			StopCoroutine(HandleRotationCoroutine);
+		_rotateSequence.Kill();
 
 		_curPhase++;
 		// Reaching the last phase ends the fight instead of shaking the boss.
@@ -498,9 +499,10 @@ public class Boss_Middle : Boss
 
 	protected override IEnumerator Animation_Death()
 	{
-		// Killed sequences cannot be reused, so the death tweens are inserted after a fresh kill;
-		// the boss visual is destroyed at 3.5 s while the scale-down runs on it.
+		// Killed sequences cannot be reused, so the death tweens go into a new sequence after the
+		// kill; the boss visual is destroyed at 3.5 s while the scale-down runs on it.
 		_moveSequence.Kill(false);
+		_moveSequence = DOTween.Sequence();
 
 		if (HandleRotationCoroutine != null)
 			StopCoroutine(HandleRotationCoroutine);
@@ -567,7 +569,8 @@ public class Boss_Middle : Boss
 			OnBossFirstHit();
 		else if (_isInMovingTween)
 		{
-			if(_currentMisses >= _missesForSlowMove)
+			// The move counted itself as a miss when it started, after choosing its speed.
+			if(_currentMisses > _missesForSlowMove)
 			{
 				// A slowed move widens the hit window to 31.5%–65% of the tween, against
 				// 36.5%–58.5% at normal speed; both bounds are exclusive.

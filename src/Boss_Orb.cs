@@ -530,8 +530,8 @@ public class Boss_Orb : Boss
         // The first orbit tween starts before the loops, so the boss moves as soon as it appears.
         FindNewPosition();
 
-        StartMovementCoroutines();
         SpawnShield();
+        StartMovementCoroutines();
     }
 
     protected override IEnumerator Animation_Hit()

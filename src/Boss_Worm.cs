@@ -37,6 +37,8 @@ public class Boss_Worm : Boss
 
     protected float _spawnPartDelay = 0.02f;
 
+    Boss_WormPart _tappedPart;
+
     public override void Awake()
     {
         _path = GameObject.FindGameObjectWithTag("BezierCurve_Worm").GetComponent<BezierPath>();
@@ -262,6 +264,7 @@ public class Boss_Worm : Boss
 
                 if (magnitude <= enemyRadius && PlayerManager.CanInteractWithSide(subGridLeft) && _isActive)
                 {
+                    _tappedPart = wormParts[i];
                     MakeFingerTapRequest(i);
                     return;
                 }
@@ -271,7 +274,7 @@ public class Boss_Worm : Boss
             {
                 float magnitude = (wormParts[i].wormPartsGO[j].position - pos).magnitude;
 
-                bool subGridLeft = wormParts[i].wormPartsGO[0].position.x < 0f;
+                bool subGridLeft = wormParts[i].wormPartsGO[j].position.x < 0f;
 
                 // Touching any other piece only raises the invulnerable event and consumes the
                 // tap.
@@ -339,11 +342,11 @@ public class Boss_Worm : Boss
 
     public override void OnFingerTapValidated(int index)
     {
-        // The index may no longer be valid if the list changed between the tap request and its
-        // validation.
-        if (wormParts.Count > index)
+        // A drag may split a worm between the tap request and its validation, moving the list's
+        // indices, so the tapped part itself is looked up.
+        if (wormParts.Contains(_tappedPart))
         {
-            OnPartDestroyed(wormParts[index]);
+            OnPartDestroyed(_tappedPart);
         }
         else
         {

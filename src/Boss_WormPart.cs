@@ -64,8 +64,8 @@ public class Boss_WormPart : MonoBehaviour
     /// </summary>
     enum eSpawnPositions { side, top, bot, Count};
     eSpawnPositions eSpawnPos;
-    int spawnPos1;
-    int spawnPos2;
+    float spawnPos1;
+    float spawnPos2;
     int spawnBezierPoint1;
     int spawnBezierPoint2;
 
@@ -194,22 +194,22 @@ public class Boss_WormPart : MonoBehaviour
         switch (eSpawnPos)
         {
             case eSpawnPositions.side:
-                // The spawn distances are cut to whole numbers, and CheckForSpawn compares the
-                // position with them within spawnPositionRange.
-                spawnPos1 = (int)(_path.GetTotalDistance() * 0.2625f);
-                spawnPos2 = (int)(_path.GetTotalDistance() * 0.75f);
+                // CheckForSpawn compares the position with these distances within
+                // spawnPositionRange.
+                spawnPos1 = _path.GetTotalDistance() * 0.2625f;
+                spawnPos2 = _path.GetTotalDistance() * 0.75f;
                 spawnBezierPoint1 = 2;
                 spawnBezierPoint2 = 6;
                 break;
             case eSpawnPositions.top:
-                spawnPos1 = (int)(_path.GetTotalDistance() * 0.1375f);
-                spawnPos2 = (int)(_path.GetTotalDistance() * 0.6375f);
+                spawnPos1 = _path.GetTotalDistance() * 0.1375f;
+                spawnPos2 = _path.GetTotalDistance() * 0.6375f;
                 spawnBezierPoint1 = 1;
                 spawnBezierPoint2 = 5;
                 break;
             case eSpawnPositions.bot:
-                spawnPos1 = (int)(_path.GetTotalDistance() * 0.3875f);
-                spawnPos2 = (int)(_path.GetTotalDistance() * 0.90625f);
+                spawnPos1 = _path.GetTotalDistance() * 0.3875f;
+                spawnPos2 = _path.GetTotalDistance() * 0.90625f;
                 spawnBezierPoint1 = 3;
                 spawnBezierPoint2 = 7;
                 break;

@@ -180,6 +180,39 @@ public class SpawnerTests
     }
 
     [Fact]
+    public void AWormHeadTappedWhileADragSplitsAnotherWormIsTheOneDestroyed()
+    {
+        var host = Play(eChallenges.Boss1);
+        var worm = UnityEngine.Object.FindObjectOfType<Boss_Worm>();
+        Boss_WormPart head = null, other = null;
+        Vector3 Pos(Boss_WormPart w) => w.wormPartsGO[0].position;
+        // A vulnerable lone head clear of the other worms, after a vulnerable longer worm in the list.
+        bool Ready()
+        {
+            var parts = worm.wormParts;
+            head = parts.LastOrDefault(w => w.vulnerable && w.lenght == 1);
+            if (head == null || parts.Any(w => w != head && w.wormPartsGO.Any(g => (g.position - Pos(head)).magnitude < 1.8f))) return false;
+            other = parts.Take(parts.IndexOf(head)).FirstOrDefault(w => w.vulnerable && w.lenght > 1);
+            return other != null;
+        }
+        for (float t = 0; t < 30 && !Ready(); t += 0.5f)
+        {
+            HitWorm(host);
+            host.Wait(0.5f);
+        }
+        Assert.True(Ready());
+        Vector2 Screen(Vector3 p) => host.MainCamera.WorldToScreenPoint(p);
+        Lean.Touch.LeanTouch.SimulateDown(Screen(Pos(other) + Vector3.right * 0.3f), 1);
+        host.Wait(GameHost.FrameTime);
+        // In one frame a tap on the head, then a drag splitting the other worm (earlier in the list).
+        Lean.Touch.LeanTouch.SimulateDown(Screen(Pos(head)), 0);
+        Lean.Touch.LeanTouch.SimulateMove(Screen(Pos(other)), 1);
+        host.Wait(GameHost.FrameTime);
+        Assert.DoesNotContain(other, worm.wormParts);
+        Assert.DoesNotContain(head, worm.wormParts);
+    }
+
+    [Fact]
     public void CompletingAChallengeRecordsUnlocksSavesAndMovesOn()
     {
         var host = Play(eChallenges.Boss1);
@@ -261,8 +294,16 @@ public class SpawnerTests
 
         host = Play(eChallenges.Boss2);
         FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss2, 240, () => { }, () => HitMiddle(host));
+        // The dying middle boss swells before it shrinks away.
+        var middle = (GameObject)Field(UnityEngine.Object.FindObjectOfType<Boss_Middle>(), "_bossObject");
+        host.Wait(2f);
+        Assert.True(middle.transform.localScale.x > 1.2f);
 
+        // The orb's first attack wave, 5 s after it appears, is one wave of 3.
         host = Play(eChallenges.Boss3);
+        WaitFor(host, () => Live<Enemy_SingleClick>().Count > 0, 10);
+        host.Wait(1f);
+        Assert.Equal(3, Live<Enemy_SingleClick>().Count);
         FightUntil(host, () => Live<Enemy_BounceBall>().Count > 0, 120, () => { }, () => HitOrb(host));
         FightUntil(host, () => ChallengeManager.instance.challengeData.CompletedBoss3, 240, () => { }, () => HitOrb(host));
     }
