@@ -250,7 +250,7 @@ public class EnemyPooling : MonoBehaviour
                 CustomLogger.Log("Unimplemented Pool Type Object !");
                 // An unhandled pool type leaves the pool system by being destroyed instead of
                 // stored.
-                Destroy(objToRecycle);
+                Destroy(objToRecycle.gameObject);
                 break;
         }
     }

@@ -708,11 +708,11 @@ public partial class EnemySpawnerWaves : MonoBehaviour
                 SpawnInfo swipe_Hard_5_10 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance,
                                                           false, Swipe_Duration_Hard, SpawnSpeed_VeryFast3);
 
-                SpawnInfo swipe_Hard_5_11 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance,
+                SpawnInfo swipe_Hard_5_11 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance,
                                                           false, Swipe_Duration_Hard, SpawnSpeed_VeryFast3);
-                SpawnInfo swipe_Hard_5_12 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance,
+                SpawnInfo swipe_Hard_5_12 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance,
                                                           false, Swipe_Duration_Hard, SpawnSpeed_VeryFast3);
-                SpawnInfo swipe_Hard_5_13 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance,
+                SpawnInfo swipe_Hard_5_13 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance,
                                                           false, Swipe_Duration_Hard, SpawnSpeed_VeryFast3);
 
                 // Positions repeat, so the zig-zag depends entirely on this append order.

@@ -140,10 +140,11 @@ public class EnemySpawner_Flickers : MonoBehaviour
     {
         for (int i = 0; i < _enemyGO.Count; i++)
         {
-            float angle = Vector3.Angle(_enemyGO[i].transform.position.normalized, pos.normalized);
+            Vector3 target = _enemyGO[i].IsLeft ? PlayerManager.GetTargetLeftPosition() : PlayerManager.GetTargetRightPosition();
+            float angle = Vector3.Angle(_enemyGO[i].transform.position - target, pos.normalized);
             
-            // Overlap means directions within 10 degrees of each other, measured from the world
-            // origin, regardless of distance.
+            // Overlap means directions within 10 degrees of each other, each measured from its
+            // enemy's target (pos is such a direction), regardless of distance.
             if (angle < 10f)
             {
                 return true;

@@ -117,11 +117,11 @@ public class Enemy_BounceBall : Enemy
         _direction.Normalize();
 
         // Signs flip so the ball heads away from the spawn quadrant.
-        if(_isLeft)
+        if(!_isLeft)
         {
             _direction.x *= -1f;
         }
-        if(isBottom)
+        if(!isBottom)
         {
             _direction.y *= -1f;
         }
@@ -332,8 +332,9 @@ public class Enemy_BounceBall : Enemy
         _direction.y *= -1f;
         _direction.x += UnityEngine.Random.Range(-_directionChangeOnHitMaximum, _directionChangeOnHitMaximum);
         _direction.y += UnityEngine.Random.Range(-_directionChangeOnHitMaximum, _directionChangeOnHitMaximum);
-        UnityEngine.Mathf.Clamp(_direction.x, _directionMaximums.x, _directionMaximums.y);
-        UnityEngine.Mathf.Clamp(_direction.y, _directionMaximums.x, _directionMaximums.y);
+        // Each component keeps its sign, its size bounded like a spawn direction's.
+        _direction.x = UnityEngine.Mathf.Sign(_direction.x) * UnityEngine.Mathf.Clamp(UnityEngine.Mathf.Abs(_direction.x), _directionMaximums.x, _directionMaximums.y);
+        _direction.y = UnityEngine.Mathf.Sign(_direction.y) * UnityEngine.Mathf.Clamp(UnityEngine.Mathf.Abs(_direction.y), _directionMaximums.x, _directionMaximums.y);
         _direction.Normalize();
     }
 
@@ -351,6 +352,9 @@ public class Enemy_BounceBall : Enemy
 
     protected virtual void EnemyDeath()
     {
+        // A ball already dying (or recycled) does not die again.
+        if(!_isActive)
+            return;
         _isActive = false;
 
         // The stored enumerator is stopped, so stopping matches the instance started in

@@ -22,6 +22,7 @@ public class Enemy_Ring : Enemy
 	private float _lifetime;
 
 	private Tweener _scaleTweener;
+	private Sequence _animSequence;
 	private Sequence _hoopSuccessSequence;
 
 	public SpriteRenderer RingRenderer;
@@ -106,7 +107,8 @@ public class Enemy_Ring : Enemy
 			rotateTweener.SetEase(Ease.InCubic);
 		}
 
-		Sequence seq = DOTween.Sequence();
+		// Stored, since a tween nested in it cannot be killed on its own.
+		Sequence seq = _animSequence = DOTween.Sequence();
 		seq.Append(animIN);
 		seq.Append(_scaleTweener);
 		seq.Append(animOUT);
@@ -322,7 +324,7 @@ public class Enemy_Ring : Enemy
 	public override void OnCharacterDeath()
 	{
 		// Stop everything kill everything
-		_scaleTweener.Kill(false);
+		_animSequence.Kill(false);
 		_hoopSuccessSequence.Kill(false);
 		HideHoopsSuccessVisuals();
 
@@ -339,7 +341,7 @@ public class Enemy_Ring : Enemy
 
 	public override void PoolingReset()
 	{
-		_scaleTweener.Kill(false);
+		_animSequence.Kill(false);
 
 		base.PoolingReset();
 	}

@@ -86,9 +86,8 @@ public class Enemy_SwapClick : Enemy_ClickEnemies
 	private void UpdateMaxAmountOfClicks(int newMaxAmount)
 	{
 		_startAmtClick = newMaxAmount;
-		// Integer division: 360 / 4 = 90 degrees, but 360 / 7 = 51 rather than 51.43, so layers
-		// with counts that do not divide 360 are spread unevenly.
-		_rotationPerLayer = 360 / _startAmtClick;
+		// Layers are spread evenly: 4 clicks give 90 degrees, 7 give about 51.43.
+		_rotationPerLayer = 360f / _startAmtClick;
 		_nextLayerToKill = 0;
 		// Raising the maximum rebuilds every layer, so the rotations match the new spacing.
 		ClearEnemyVisuals();
@@ -196,7 +195,9 @@ public class Enemy_SwapClick : Enemy_ClickEnemies
 	public virtual void StartEnemy(Vector3 startPosition, float enemyLifetime, int hp, bool giveScore = true)
 	{
 		// Runs before base.StartEnemy so the layers and the click maximum are set when the spawn
-		// logic starts.
+		// logic starts. A pooled enemy's maximum from its last life is dropped first, so the
+		// maximum, spacing and layers are always rebuilt for hp.
+		_startAmtClick = 0;
 		UpdateAmountOfClicks(hp);
 		_ringIndicatorTransform.localScale = Vector3.zero;
 		base.StartEnemy(startPosition, enemyLifetime, giveScore);

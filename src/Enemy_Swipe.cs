@@ -200,16 +200,12 @@ public class Enemy_Swipe : Enemy
 		// Each circle step moves 0.65 of a full turn, about 234 degrees, so the enemy zigzags
 		// around the target point instead of moving round it smoothly.
 		_PostMovementAngleAdd = _PostMovementAnglePerLoop * Mathf.PI * 2.0f;
-		// Overwrites the -0.1 set before this call, so the enemy already uses the larger kill
-		// radius while it is still approaching.
-		_additionnalKillRadius = 0.35f;
 	}
 
 	private IEnumerator HandleBezierMovement()
 	{
-		// The loop limit counts seconds against the number of points, not the distance along the
-		// path.
-		for (float i = 0.0f; i < _bezierPath.points.Count; i += Time.deltaTime)
+		// Runs for the enemy's lifetime, the time the path speed takes to cover the whole path.
+		for (float i = 0.0f; i < _initialLifetime; i += Time.deltaTime)
 		{
 			// Setup movement
 			_transform.position = _bezierPath.GetPositionByDistance(_bezierPathStep);
@@ -228,6 +224,8 @@ public class Enemy_Swipe : Enemy
 			return;
 
 		_postMoveSetupDone = true;
+		// The larger kill radius applies only once circling starts; the approach keeps -0.1.
+		_additionnalKillRadius = 0.35f;
 		HandlePostMovement();
 	}
 

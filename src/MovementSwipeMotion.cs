@@ -31,6 +31,10 @@ public class MovementSwipeMotion : MonoBehaviour
     private void OnDisable()
     {
         StopAllCoroutines();
+        // The running leg stops and the object goes back to its start, which the next enable
+        // reads again.
+        DOTween.Kill(transform);
+        transform.position = _startPosition;
     }
 
     private IEnumerator HandleAnim()

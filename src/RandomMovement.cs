@@ -17,6 +17,7 @@ public class RandomMovement : MonoBehaviour
     private Transform _transform;
 
     private Coroutine HandleMovementCoroutine;
+    private Tween _moveTween;
 
     private void Awake()
     {
@@ -26,6 +27,14 @@ public class RandomMovement : MonoBehaviour
     
     private void Start()
     {
+        // A running step is stopped where it is, and the next one starts from there.
+        if(HandleMovementCoroutine != null)
+        {
+            StopCoroutine(HandleMovementCoroutine);
+            _moveTween.Kill();
+            lastLocalPosition = _transform.localPosition;
+        }
+
         // Guards the division distance / speed in HandleMovement.
         if (speed == 0)
         {
@@ -35,9 +44,6 @@ public class RandomMovement : MonoBehaviour
         
         // Random start angle in radians, from 0 to 2π.
         currentAngle = UnityEngine.Random.Range(0f, 1f) * (float)Math.PI * 2;
-
-        if(HandleMovementCoroutine != null)
-            StopCoroutine(HandleMovementCoroutine);
 
         HandleMovementCoroutine = StartCoroutine(HandleMovement());
     }
@@ -62,7 +68,7 @@ public class RandomMovement : MonoBehaviour
         // Constant speed: 1.5 units at speed 0.5 gives a 3 second step.
         float time = distance / speed;
 
-        _transform.DOLocalMove(targetPosition, time).SetEase(animCurve);
+        _moveTween = _transform.DOLocalMove(targetPosition, time).SetEase(animCurve);
 
         yield return new WaitForSeconds(time);
 

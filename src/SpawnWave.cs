@@ -32,6 +32,7 @@ public class SpawnWave
 
     public IEnumerator Spawn(EnemySpawner spawner, float spawnSpeedMultiplier)
     {
+        spawnStarted = true;
         eChallenges curChallenge = GameManager.instance.GetChallengeManager().GetCurrentChallenge();
         // The challenge is read once when the wave starts, so a change during the wave does not
         // affect its mirroring.

@@ -114,6 +114,73 @@ public class SpawnerTests
         Assert.Equal(score + 14, Score);
     }
 
+    [Fact]
+    public void EnemiesMoveAsSetAndARespawnStartsAfresh()
+    {
+        var host = Play(eChallenges.Boss2);
+        var spawner = EnemySpawner.instance;
+
+        // A pooled swap enemy back with fewer clicks: its layers, spacing and score follow them.
+        spawner.SpawnSwapEnemy(false, 7f, Vector3.down * 3f, 4, true);
+        var swap = Live<Enemy_SwapClick>().Single();
+        host.Wait(1.5f);
+        PlayerManager.instance.KillPlayer();
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 5);
+        var pool = spawner._enemyPooling.Pool_Enemy_SwapEnemy;
+        pool.Remove(swap);
+        pool.Insert(0, swap);
+        int score = Score;
+        spawner.SpawnSwapEnemy(false, 7f, Vector3.down * 3f, 2, true);
+        host.Wait(0.6f);
+        TapOn(host, swap);
+        host.Wait(1.1f);
+        TapOn(host, swap);
+        host.Wait(0.4f);
+        Assert.DoesNotContain(swap, Live<Enemy_SwapClick>());
+        Assert.Equal(score + 4, Score);
+
+        // A bounce ball heads away from the corner it spawns in.
+        spawner.SpawnBounceBall(new Vector3(-3f, -2f, 0f), 1f, 3f);
+        var ball = Live<Enemy_BounceBall>().Single();
+        host.Wait(0.3f);
+        Assert.True(ball.transform.position.x > -3f && ball.transform.position.y > -2f);
+
+        // A swipe enemy on its approach kills only from close by.
+        var target = PlayerTarget;
+        spawner.SpawnSwipeEnemy(false, 6f, Vector3.up * 3f, true);
+        var swipe = Nearest<Enemy_Swipe>(target + Vector3.up * 3f);
+        WaitFor(host, () => (swipe.transform.position - target).magnitude < 0.6f, 7);
+        Assert.True(PlayerManager.instance.IsAlive);
+        host.Drag(swipe.transform.position.x - 1f, swipe.transform.position.y, swipe.transform.position.x + 1f, swipe.transform.position.y);
+
+        // A path walker keeps to its path for its whole lifetime, whatever its point count.
+        var path = new GameObject("Path").AddComponent<BezierPath>();
+        path.points = new List<Vector3> { new Vector3(7f, 4f), new Vector3(7f, 0f), new Vector3(7f, -4f) };
+        spawner.SpawnSwipeEnemy(path, 8f);
+        var walker = Nearest<Enemy_Swipe>(new Vector3(7f, 4f));
+        host.Wait(5f);
+        Assert.Equal(7f, walker.transform.position.x, 2);
+
+        // A random mover restarted mid-step goes on at its speed from where it is.
+        var mover = new GameObject("Mover").AddComponent<RandomMovement>();
+        mover.Setup(1f, new Vector2(0.2f, 0.4f), 1f, AnimationCurve.Linear(0, 0, 1, 1));
+        host.Wait(0.5f);
+        mover.Setup(1f, new Vector2(0.2f, 0.4f), 1f, AnimationCurve.Linear(0, 0, 1, 1));
+        var from = mover.transform.localPosition;
+        host.Wait(0.3f);
+        Assert.Equal(0.3f, (mover.transform.localPosition - from).magnitude, 1);
+
+        // A swipe motion disabled mid-leg starts again from its own start.
+        var motion = new GameObject("Motion").AddComponent<MovementSwipeMotion>();
+        motion.AnimCurve = AnimationCurve.Linear(0, 0, 1, 1);
+        host.Wait(1.5f);
+        motion.gameObject.SetActive(false);
+        host.Wait(3f);
+        motion.gameObject.SetActive(true);
+        host.Wait(0.1f);
+        Assert.Equal(Vector3.zero, motion.transform.position);
+    }
+
     static Vector3 PlayerTarget => PlayerManager.isLeft ? PlayerManager.GetTargetLeftPosition() : PlayerManager.GetTargetRightPosition();
 
     /// <summary>A ring of that side about to close.</summary>
