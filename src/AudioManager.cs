@@ -518,7 +518,7 @@ public class AudioManager : MonoBehaviour
 
     private void OnFingerTap(LeanFinger finger)
     {
-        PlaySoundEffect(playerSFXData.SFXPlayerTap, stereoPan: CalculateStereoPan(finger.ScreenPosition), mixerGroup: PlayerInteractionFeedbackMixer, soundType: eSoundType.playerInteractionFeedback);
+        PlaySoundEffect(playerSFXData.SFXPlayerTap, stereoPan: CalculateStereoPan(finger.GetLastWorldPosition(GameManager.instance.GetCameraDistance())), mixerGroup: PlayerInteractionFeedbackMixer, soundType: eSoundType.playerInteractionFeedback);
     }
 
     private void OnOptionsSounds(bool muted, float volume)
@@ -688,14 +688,14 @@ public class AudioManager : MonoBehaviour
         {
             soundType = eSoundType.player;
         }
-        // Hoops swaps in its own die clip. The pan comes from the right target on both sides.
+        // Hoops swaps in its own die clip. The pan comes from the target of the ring's side.
         if(ChallengeManager.instance.GetCurrentChallenge() == eChallenges.Hoops)
         {
-            PlaySoundEffect(customChallengesSFXData.HoopsRingEnemyDieSFX, stereoPan: CalculateStereoPan(PlayerManager.GetTargetRightPosition()), mixerGroup: OtherMixer, soundType: soundType);
+            PlaySoundEffect(customChallengesSFXData.HoopsRingEnemyDieSFX, stereoPan: CalculateStereoPan(PlayerManager.GetTargetLeftPosition()), mixerGroup: OtherMixer, soundType: soundType);
         }
         else
         {
-            PlaySoundEffect(enemiesSFXData.SFXRingEnemyDie, stereoPan: CalculateStereoPan(PlayerManager.GetTargetRightPosition()), mixerGroup: OtherMixer, soundType: soundType);
+            PlaySoundEffect(enemiesSFXData.SFXRingEnemyDie, stereoPan: CalculateStereoPan(PlayerManager.GetTargetLeftPosition()), mixerGroup: OtherMixer, soundType: soundType);
         }
     }
     private void OnSFXRingEnemyDieRight()
@@ -775,11 +775,13 @@ public class AudioManager : MonoBehaviour
     private void OnSFXSwipeEnemyDead(SwipeDeathStruct swipeStruct)
     {
         AudioMixerGroup mixerGroup = GetMixerGroupBasedOnPosition(swipeStruct.pos, true);
+        // Read before the die sound, which starts its own normal-sound cooldown at once.
+        bool wasInCooldown = inCooldown;
         PlaySoundEffectWithPosition(enemiesSFXData.SFXSwipeEnemyDie, swipeStruct.pos, mixerGroup, soundType: eSoundType.normal);
         
         // A swipe kill adds to the combo only while no normal-sound cooldown is running, so rapid
         // swipe kills do not all chain.
-        if(!inCooldown)
+        if(!wasInCooldown)
         {
             OnCombo(swipeStruct.pos);
         }
@@ -1247,8 +1249,8 @@ public class AudioManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Holds the category flag for that category's configured delay. Only normal and player types
-    /// have a flag in SetCooldown. Other types only wait here and set nothing.
+    /// Holds the category flag for that category's configured delay. Only normal, player and ring
+    /// types have a flag in SetCooldown. Other types only wait here and set nothing.
     /// </summary>
     private IEnumerator HandleSoundsCooldown(eSoundType soundType)
     {
@@ -1313,15 +1315,15 @@ public class AudioManager : MonoBehaviour
     }
     
     /// <summary>
-    /// Pan grows with the angle away from screen-up. The modulo folds angles past 90°, so (1,1) at
-    /// 45° gives 0.5, and (1,-1) at 135° also gives 0.5. Negative x flips the sign, so (-1,1) gives
-    /// -0.5.
+    /// Pan grows with the angle away from screen-up. Angles past 90° are mirrored about the horizon,
+    /// so (1,1) at 45° gives 0.5, (1,0) gives 1, and (1,-1) at 135° also gives 0.5. Negative x flips
+    /// the sign, so (-1,1) gives -0.5.
     /// </summary>
     private float CalculateStereoPan(Vector2 pos)
     {
         float maxStereoCap = 1;
         float angle = Vector3.Angle(Vector3.up, pos);
-        angle = angle % 90;
+        angle = Mathf.Min(angle, 180 - angle);
         float pan = Mathf.Lerp(0, 1 * maxStereoCap, angle/90);
         if(pos.x < 0)
         {
@@ -1339,6 +1341,9 @@ public class AudioManager : MonoBehaviour
                 break;
             case eSoundType.player:
                 inCooldownPlayer = isInCooldown;
+                break;
+            case eSoundType.ring:
+                inCooldownRing = isInCooldown;
                 break;
             default:
                 break;

@@ -79,7 +79,7 @@ public class ControlsVisualFeedbackManager : MonoBehaviour
                     float speed = finger.currentSpeed; //Calculate the swipe speed
                     var eval = GameManager.instance.GetAudioManager().playerSFXData.SwipeVolumeBySpeed.Evaluate(speed);
                     _swipeFeedbackObjects[i].audioSource.volume = eval;
-                    _swipeFeedbackObjects[i].audioSource.panStereo = CalculateStereoPan(finger.LastScreenPosition); //Set the stereo pan value based on swipe angle
+                    _swipeFeedbackObjects[i].audioSource.panStereo = CalculateStereoPan(pos); //Set the stereo pan value based on swipe angle
                     // Returning here keeps the loop from creating a second object for the same
                     // finger.
                     return; //End the function when the correct visual feedback objects is found (most common case is only 1 object, but we can have multiple fingers swiping together)
@@ -134,17 +134,16 @@ public class ControlsVisualFeedbackManager : MonoBehaviour
     private float CalculateStereoPan(Vector2 pos) //Calculates audio pan depending on swipe angle
     {
         float maxPan = 1;
-        // The angle is measured from the screen origin to the raw screen position, not along the
-        // swipe direction, so it only depends on where the finger currently is.
+        // The angle is measured from the screen centre to the finger's world position, not along
+        // the swipe direction, so it only depends on where the finger currently is.
         float angle = Vector3.Angle(Vector2.up, pos);
-        // Vector3.Angle returns 0 to 180, so this wraps 90 to 180 back to 0 to 90; an angle of 120
-        // becomes 30 and gives a pan of about 0.33.
-        angle %= 90; //Keep angle between 0 and 90
+        // Vector3.Angle returns 0 to 180, so this mirrors 90 to 180 back to 0 to 90 about the
+        // horizon; an angle of 120 becomes 60 and gives a pan of about 0.67.
+        angle = Mathf.Min(angle, 180 - angle); //Keep angle between 0 and 90
 
         float value = Mathf.Lerp(0, maxPan, angle / 90);
 
-        // Angle carries no side, so the sign comes from x; with screen coordinates x is rarely
-        // negative, so pan is mostly 0 to 1.
+        // Angle carries no side, so the sign comes from x: negative on the left half of the screen.
         if (pos.x < 0) value *= -1;
         return value;
     }

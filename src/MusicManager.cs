@@ -177,6 +177,10 @@ public class MusicManager : MonoBehaviour
                 PlayAmbiant(source.time);
             }
         }
+        else
+        {
+            source.DOFade(_targetVolume, _fadeTime);
+        }
     }
 
     private void OnCinematicStarted()
@@ -194,7 +198,11 @@ public class MusicManager : MonoBehaviour
     {
         _targetVolume = musicData.VolumeMenu;
         
-        if (musicData.useReverseTracks && !_playingReverse)
+        if (!_playingReverse)
+        {
+            source.DOFade(_targetVolume, _fadeTime);
+        }
+        else
         {
             sourceReverse.DOFade(_targetVolume, _fadeTime);
         }
@@ -224,8 +232,8 @@ public class MusicManager : MonoBehaviour
     
     IEnumerator MonitorEndOfSongCoroutine()
     {
-        // Uses the forward source's position: 120 s long at 45 s waits 75 s.
-        float timeLeft = musicData.GetTrackLenght(_currentTrackIndex) - source.time;
+        // Uses the audible source's position: 120 s long at 45 s waits 75 s.
+        float timeLeft = musicData.GetTrackLenght(_currentTrackIndex) - (_playingReverse ? sourceReverse.time : source.time);
         
         yield return new WaitForSeconds(timeLeft);
 

@@ -47,6 +47,15 @@ public class ParticleSeek : MonoBehaviour
             // Scaling by deltaTime makes force a per-second acceleration. At force 10 and 60 fps,
             // each frame adds about 0.167.
             Vector3 seekVelocity = dir * force * Time.deltaTime;
+            // The velocity is in the simulation space, so the world-space pull is brought back to it.
+            if (ps.main.simulationSpace == ParticleSystemSimulationSpace.Local)
+            {
+                seekVelocity = _transform.InverseTransformVector(seekVelocity);
+            }
+            else if (ps.main.simulationSpace == ParticleSystemSimulationSpace.Custom)
+            {
+                seekVelocity = ps.main.customSimulationSpace.InverseTransformVector(seekVelocity);
+            }
             p.velocity += seekVelocity;
             particles[i] = p;
         }

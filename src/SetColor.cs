@@ -120,6 +120,15 @@ public class SetColor : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        // The material instance made in Awake belongs to this object alone.
+        if (_material != null)
+        {
+            Destroy(_material);
+        }
+    }
+
     void OnColorChanged(eColorPalettes colorPalette)
     {
         if (!lerpOnColorChanged)

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using UnityEngine;
 using Xunit;
 
 public class PlayerTests
@@ -53,6 +54,43 @@ public class PlayerTests
         WaitFor(host, () => PlayerManager.instance.IsAlive, 3);
         Assert.Equal(eChallenges.Stage1, ChallengeManager.instance.GetCurrentChallenge());
         Assert.True(GameManager.instance.GetIsGameStarted());
+    }
+
+    [Fact]
+    public void ADeathReversesTheMusicAndTheReversedTrackChainsTheNextAtItsEnd()
+    {
+        var host = GameHost.Start();
+        var music = host.GameManagerObject.GetComponent<MusicManager>();
+        music.musicData.useReverseTracks = true;
+        ChallengeManager.instance.SetChallenge(eChallenges.Stage1);
+        MenuManager.instance.Button_Play();
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 10);
+        float played = music.source.time;
+
+        PlayerManager.instance.KillPlayer();
+        host.Wait(played + 0.5f);
+        Assert.Contains("TrackReversed", host.Look());
+        Assert.True(music.sourceReverse.time < 1f);
+    }
+
+    [Fact]
+    public void SeekingParticlesOfARotatedEmitterHeadForTheTarget()
+    {
+        var host = GameHost.Start();
+        var emitter = new GameObject("Seek");
+        emitter.transform.rotation = Quaternion.Euler(0, 0, 90);
+        var ps = emitter.AddComponent<ParticleSystem>();
+        var seek = emitter.AddComponent<ParticleSeek>();
+        seek.target = new GameObject("Target").transform;
+        seek.target.position = new Vector3(5, 0, 0);
+        host.Wait(0.1f);
+        ps.Emit(1);
+        host.Wait(0.5f);
+
+        var particles = new ParticleSystem.Particle[1];
+        ps.GetParticles(particles);
+        var pos = emitter.transform.TransformPoint(particles[0].position);
+        Assert.True(pos.x > 0.5f && Math.Abs(pos.y) < 0.1f);
     }
 
     [Fact]

@@ -114,6 +114,21 @@ public class SpawnerTests
         Assert.Equal(score + 14, Score);
     }
 
+    [Fact]
+    public void ASwipeKillStartsACombo()
+    {
+        var host = Play(eChallenges.Boss2);
+        GameManager.instance.GetAudioManager().comboData.SFXComboStart = new[] { AudioClip.Create("ComboStart", 1f) };
+        EnemySpawner.instance.SpawnSwipeEnemy(false, 4f, Vector3.up * 3f, true);
+        var swipe = Nearest<Enemy_Swipe>(PlayerManager.GetTargetRightPosition() + Vector3.up * 3f);
+        host.Wait(0.1f);
+        var p = swipe.transform.position;
+        host.Drag(p.x - 1f, p.y, p.x + 1f, p.y);
+        host.Wait(0.4f);
+        Assert.DoesNotContain(swipe, Live<Enemy_Swipe>());
+        Assert.Contains("ComboStart", host.Look());
+    }
+
     static Vector3 PlayerTarget => PlayerManager.isLeft ? PlayerManager.GetTargetLeftPosition() : PlayerManager.GetTargetRightPosition();
 
     /// <summary>A ring of that side about to close.</summary>

@@ -61,6 +61,7 @@ namespace UnityEngine
         }
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
         public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
+        public Vector3 InverseTransformVector(Vector3 v) => InverseTransformPoint(v) - InverseTransformPoint(Vector3.zero);
         static float Div(float a, float b) => b == 0f ? 0f : a / b;
 
         public Transform parent { get => _parent; set => SetParent(value, true); }
