@@ -1,5 +1,5 @@
 /// <summary>
-/// The easy wave patterns, one per case of EnemySpawnerWaves.GetEasyWaveType (EnemySpawnerWaves.2.cs), in table order.
+/// The easy wave patterns, one per case of EnemySpawnerWaves.GetEasyWaveType (EnemySpawnerWaves.Easy.cs), in table order.
 /// </summary>
 public enum EWaveTypes_Easy
 {

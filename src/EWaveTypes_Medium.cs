@@ -1,5 +1,5 @@
 /// <summary>
-/// The medium wave patterns, one per case of EnemySpawnerWaves.GetMediumWaveType (EnemySpawnerWaves.3.cs), in table order.
+/// The medium wave patterns, one per case of EnemySpawnerWaves.GetMediumWaveType (EnemySpawnerWaves.Medium.cs), in table order.
 /// </summary>
 public enum EWaveTypes_Medium
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// The Speedrun2 wave patterns, one per case of EnemySpawnerWaves.GetSpeedrun2WaveType (EnemySpawnerWaves.5.cs), in table order.
+/// The Speedrun2 wave patterns, one per case of EnemySpawnerWaves.GetSpeedrun2WaveType (EnemySpawnerWaves.Speedrun2AndRings.cs), in table order.
 /// </summary>
 public enum EWaveTypes_Speedrun2
 {

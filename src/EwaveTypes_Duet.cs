@@ -1,5 +1,5 @@
 /// <summary>
-/// The Duet wave patterns, one per case of EnemySpawnerWaves.GetDuetWaveType (EnemySpawnerWaves.6.cs), in table order.
+/// The Duet wave patterns, one per case of EnemySpawnerWaves.GetDuetWaveType (EnemySpawnerWaves.DuetAndHoops.cs), in table order.
 /// </summary>
 public enum EwaveTypes_Duet
 {

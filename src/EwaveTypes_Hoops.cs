@@ -1,5 +1,5 @@
 /// <summary>
-/// The Hoops wave patterns, one per case of EnemySpawnerWaves.GetHoopsWaveType (EnemySpawnerWaves.6.cs), in table order.
+/// The Hoops wave patterns, one per case of EnemySpawnerWaves.GetHoopsWaveType (EnemySpawnerWaves.DuetAndHoops.cs), in table order.
 /// </summary>
 public enum EwaveTypes_Hoops
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// The Mirror wave patterns, one per case of EnemySpawnerWaves.GetMirrorWaveType (EnemySpawnerWaves.8.cs), in table order.
+/// The Mirror wave patterns, one per case of EnemySpawnerWaves.GetMirrorWaveType (EnemySpawnerWaves.ConstantsAndMirror.cs), in table order.
 /// </summary>
 public enum EwaveTypes_Mirror
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// The Rings-only wave patterns, one per case of EnemySpawnerWaves.GetRingWaveType (EnemySpawnerWaves.5.cs), in table order.
+/// The Rings-only wave patterns, one per case of EnemySpawnerWaves.GetRingWaveType (EnemySpawnerWaves.Speedrun2AndRings.cs), in table order.
 /// </summary>
 public enum EwaveTypes_OnlyRing
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// The Swipes-only wave patterns, one per case of EnemySpawnerWaves.GetSwipesWaveType (EnemySpawnerWaves.7.cs), in table order.
+/// The Swipes-only wave patterns, one per case of EnemySpawnerWaves.GetSwipesWaveType (EnemySpawnerWaves.Swipes.cs), in table order.
 /// </summary>
 public enum EwaveTypes_OnlySwipes
 {
