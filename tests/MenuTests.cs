@@ -3,7 +3,7 @@ using Billing;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 6: the menu, the tutorial, intro, finale, endless and the full version.</summary>
+/// <summary>The menu, the tutorial, intro, finale, endless and the full version.</summary>
 public class MenuTests
 {
     static ChallengeData Data => ChallengeManager.instance.challengeData;

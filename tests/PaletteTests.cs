@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Issue 5: palettes, their unlocking, and colours that follow the palette.</summary>
+/// <summary>Palettes, their unlocking, and colours that follow the palette.</summary>
 public class PaletteTests
 {
     static PaletteManager Palettes => PaletteManager.instance;

@@ -1,7 +1,6 @@
 // Stand-in for the outside Bezier path asset the game names (a `BezierPath` component found on the
 // tagged BezierCurve_* objects). It lives in stubs/ because it is an outside asset, not the game's
-// own code, and the project's task puts such assets among the stand-ins. Own code written from the
-// game's calls: points (Enemy_Swipe reads points.Count), GetPositionByT, GetPositionByDistance and
+// own code. Own code written from the game's calls: points (Enemy_Swipe reads points.Count), GetPositionByT, GetPositionByDistance and
 // GetTotalDistance (the last one is the project's addition to the asset).
 //
 // Layout chosen from the callers: `points` are the anchors the curve passes through, in the
