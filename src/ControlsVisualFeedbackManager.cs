@@ -77,8 +77,7 @@ public class ControlsVisualFeedbackManager : MonoBehaviour
 
                     //Calculate the swipe feedback's sounds properties
                     float speed = finger.currentSpeed; //Calculate the swipe speed
-                    var eval = GameManager.instance.GetAudioManager().playerSFXData.SwipeVolumeBySpeed.Evaluate(speed);
-                    _swipeFeedbackObjects[i].audioSource.volume = eval;
+                    _swipeFeedbackObjects[i].audioSource.volume = GameManager.instance.GetAudioManager().playerSFXData.SwipeVolumeBySpeed.Evaluate(speed);
                     _swipeFeedbackObjects[i].audioSource.panStereo = CalculateStereoPan(pos); //Set the stereo pan value based on swipe angle
                     // Returning here keeps the loop from creating a second object for the same
                     // finger.
