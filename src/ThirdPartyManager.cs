@@ -68,10 +68,7 @@ public class ThirdPartyManager : MonoBehaviour
     {
         CustomLogger.Log($"TPM : Unlock Achievement {achievement}");
 
-        bool success = false;
-        string achievementId = string.Empty;
-
-        return success;
+        return false;
     }
 
     private static string GetAchievementId(eAchievements achievement)
