@@ -162,7 +162,7 @@ public class ChallengeCustomObjectives : MonoBehaviour
                 OnTimeLeftUpdate(_currentTime);
 
             if (OnObjectiveProgressChange != null)
-                OnObjectiveProgressChange(1 - (float)_currentTime / (float)_startTime);
+                OnObjectiveProgressChange(1 - (float)_currentTime / _startTime);
 
             // A survive objective succeeds on reaching zero and clears its flag, which also ends
             // the loop. A time attack at zero reports a death and a failure instead, and keeps
