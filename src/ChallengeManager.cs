@@ -567,7 +567,7 @@ public class ChallengeManager : MonoBehaviour
             case eChallenges.Leaking: return challengeData.Leaking;
             case eChallenges.Duet: return challengeData.Duet;
             case eChallenges.Christmas: return challengeData.Christmas;
-            // The default branch also catches ChallengeCount and any out-of-range cast value.
+            // The default branch also catches Count and any out-of-range cast value.
             default: CustomLogger.Log("Unimplemented challenge  : " + challenge); break;
         }
         return false;
