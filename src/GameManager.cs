@@ -144,7 +144,7 @@ public class GameManager : MonoBehaviour
     public GameObject Prefab_Firework;
     public List<GameObject> Fireworks_Objects;
 
-    private float _CameraPosition = 10f;
+    private float _cameraDistance = 10f;
 
     public PlayableDirector CompleteChallengeDirector;
     /// <summary>
@@ -169,7 +169,7 @@ public class GameManager : MonoBehaviour
     }
     public float GetCameraDistance()
     {
-        return _CameraPosition;
+        return _cameraDistance;
     }
 
     /// <summary>
@@ -1203,7 +1203,7 @@ public class GameManager : MonoBehaviour
 
         // Scans every enum value from 0 to 31. A challenge added past 31 would never enter the
         // rotation unless this bound grows, together with the bound in GetRandomChallenge.
-        for (int _challenge = 0; _challenge < 32; _challenge++)
+        for (int _challenge = 0; _challenge < (int)eChallenges.Count; _challenge++)
         {
             eChallenges challenge = (eChallenges)_challenge;
 
@@ -1280,7 +1280,7 @@ public class GameManager : MonoBehaviour
     {
         // The int overload excludes 32, so the result is 0 to 31, the same range
         // UpdateUncompletedChallenges scans.
-        return (eChallenges)Random.Range(0, 32);
+        return (eChallenges)Random.Range(0, (int)eChallenges.Count);
     }
 
     private bool SetNewUncompletedChallenge(bool setPalette)
