@@ -139,68 +139,68 @@ public class EnemyPooling : MonoBehaviour
         // holding 10 of 14 gets 4 new instances.
         for (int i = Pool_Enemy_SingleClickEnemy.Count; i < Enemy_SingleClickEnemy; i++)
         {
-            IPoolable a = Instantiate(Prefab_SingleClickEnemy).GetComponent<IPoolable>();
-            AddToList(a, Pool_Enemy_SingleClickEnemy);
+            IPoolable pooledObject = Instantiate(Prefab_SingleClickEnemy).GetComponent<IPoolable>();
+            AddToList(pooledObject, Pool_Enemy_SingleClickEnemy);
         }
 
         for (int i = Pool_Enemy_RingEnemy.Count; i < Enemy_RingEnemy; i++)
         {
-            IPoolable a = Instantiate(Prefab_RingEnemy).GetComponent<IPoolable>();
-            AddToList(a, Pool_Enemy_RingEnemy);
+            IPoolable pooledObject = Instantiate(Prefab_RingEnemy).GetComponent<IPoolable>();
+            AddToList(pooledObject, Pool_Enemy_RingEnemy);
         }
 
         for (int i = Pool_Enemy_MultiClickEnemy.Count; i < Enemy_MultiClickEnemy; i++)
         {
-            IPoolable a = Instantiate(Prefab_MultiClickEnemy).GetComponent<IPoolable>();
-            AddToList(a, Pool_Enemy_MultiClickEnemy);
+            IPoolable pooledObject = Instantiate(Prefab_MultiClickEnemy).GetComponent<IPoolable>();
+            AddToList(pooledObject, Pool_Enemy_MultiClickEnemy);
         }
 
         for (int i = Pool_Enemy_PushbackMultiClickEnemy.Count; i < Enemy_PushbackMultiClickEnemy; i++)
         {
-            IPoolable a = Instantiate(Prefab_PushbackMultiClickEnemy).GetComponent<IPoolable>();
-            AddToList(a, Pool_Enemy_PushbackMultiClickEnemy);
+            IPoolable pooledObject = Instantiate(Prefab_PushbackMultiClickEnemy).GetComponent<IPoolable>();
+            AddToList(pooledObject, Pool_Enemy_PushbackMultiClickEnemy);
         }
 
         for (int i = Pool_Enemy_SwipeEnemy.Count; i < Enemy_SwipeEnemy; i++)
         {
-            IPoolable a = Instantiate(Prefab_SwipeEnemy).GetComponent<IPoolable>();
-            AddToList(a, Pool_Enemy_SwipeEnemy);
+            IPoolable pooledObject = Instantiate(Prefab_SwipeEnemy).GetComponent<IPoolable>();
+            AddToList(pooledObject, Pool_Enemy_SwipeEnemy);
         }
 
         for (int i = Pool_Enemy_SwapEnemy.Count; i < Enemy_SwapEnemy; i++)
         {
-            IPoolable a = Instantiate(Prefab_SwapEnemy).GetComponent<IPoolable>();
-            AddToList(a, Pool_Enemy_SwapEnemy);
+            IPoolable pooledObject = Instantiate(Prefab_SwapEnemy).GetComponent<IPoolable>();
+            AddToList(pooledObject, Pool_Enemy_SwapEnemy);
         }
 
         for (int i = Pool_Feedback_Swipe.Count; i < Feedback_Swipe; i++)
         {
-            IPoolable a = Instantiate(Prefab_SwipeFeedback).GetComponent<IPoolable>();
+            IPoolable pooledObject = Instantiate(Prefab_SwipeFeedback).GetComponent<IPoolable>();
             // Feedback instances are disabled as they enter the pool, since their OnEnable starts
             // the timed recycle; enemies stay active here.
-            a.gameObject.SetActive(false);
-            AddToList(a, Pool_Feedback_Swipe);
+            pooledObject.gameObject.SetActive(false);
+            AddToList(pooledObject, Pool_Feedback_Swipe);
         }
 
         for (int i = Pool_Feedback_Tap.Count; i < Feedback_Tap; i++)
         {
-            IPoolable a = Instantiate(Prefab_TapFeedback).GetComponent<IPoolable>();
-            a.gameObject.SetActive(false);
-            AddToList(a, Pool_Feedback_Tap);
+            IPoolable pooledObject = Instantiate(Prefab_TapFeedback).GetComponent<IPoolable>();
+            pooledObject.gameObject.SetActive(false);
+            AddToList(pooledObject, Pool_Feedback_Tap);
         }
 
         for (int i = Pool_Feedback_SwipeEnemy_Death.Count; i < Feedback_SwipeEnemy_Death; i++)
         {
-            IPoolable a = Instantiate(Prefab_Feedback_SwipeEnemy_Death).GetComponent<IPoolable>();
-            a.gameObject.SetActive(false);
-            AddToList(a, Pool_Feedback_SwipeEnemy_Death);
+            IPoolable pooledObject = Instantiate(Prefab_Feedback_SwipeEnemy_Death).GetComponent<IPoolable>();
+            pooledObject.gameObject.SetActive(false);
+            AddToList(pooledObject, Pool_Feedback_SwipeEnemy_Death);
         }
 
         for (int i = Pool_Feedback_TapEnemy_Death.Count; i < Feedback_TapEnemy_Death; i++)
         {
-            IPoolable a = Instantiate(Prefab_Feedback_TapEnemy_Death).GetComponent<IPoolable>();
-            a.gameObject.SetActive(false);
-            AddToList(a, Pool_Feedback_TapEnemy_Death);
+            IPoolable pooledObject = Instantiate(Prefab_Feedback_TapEnemy_Death).GetComponent<IPoolable>();
+            pooledObject.gameObject.SetActive(false);
+            AddToList(pooledObject, Pool_Feedback_TapEnemy_Death);
         }
     }
 
@@ -282,8 +282,7 @@ public class EnemyPooling : MonoBehaviour
             CustomLogger.Log("Pooling : Spawning additonnal ring enemy !");
             // An empty pool falls back to a fresh instance that skips ReadyPooledGameObject, so
             // PoolingSetup is not called for it here.
-            GameObject a = Instantiate(Prefab_RingEnemy);
-            return a;
+            return Instantiate(Prefab_RingEnemy);
         }
     }
 
@@ -298,8 +297,7 @@ public class EnemyPooling : MonoBehaviour
         else
         {
             CustomLogger.Log("Pooling : Spawning additonnal singleclick enemy !");
-            GameObject a = Instantiate(Prefab_SingleClickEnemy);
-            return a;
+            return Instantiate(Prefab_SingleClickEnemy);
         }
 
     }
@@ -316,8 +314,7 @@ public class EnemyPooling : MonoBehaviour
         {
             CustomLogger.Log("Pooling : Spawning additonnal multiclick enemy !");
 
-            GameObject a = Instantiate(Prefab_MultiClickEnemy);
-            return a;
+            return Instantiate(Prefab_MultiClickEnemy);
         }
 
 
@@ -335,8 +332,7 @@ public class EnemyPooling : MonoBehaviour
         {
             CustomLogger.Log("Pooling : Spawning additonnal pushback enemy !");
 
-            GameObject a = Instantiate(Prefab_PushbackMultiClickEnemy);
-            return a;
+            return Instantiate(Prefab_PushbackMultiClickEnemy);
         }
 
 
@@ -353,8 +349,7 @@ public class EnemyPooling : MonoBehaviour
         else
         {
             CustomLogger.Log("Pooling : Spawning additonnal swipe enemy !");
-            GameObject a = Instantiate(Prefab_SwipeEnemy);
-            return a;
+            return Instantiate(Prefab_SwipeEnemy);
         }
     }
 
@@ -383,8 +378,7 @@ public class EnemyPooling : MonoBehaviour
         else
         {
             CustomLogger.Log("Pooling : Spawning additonnal swap enemy !");
-            GameObject a = Instantiate(Prefab_SwapEnemy);
-            return a;
+            return Instantiate(Prefab_SwapEnemy);
         }
     }
 
@@ -403,8 +397,7 @@ public class EnemyPooling : MonoBehaviour
         {
             CustomLogger.Log("Pooling : Spawning additonnal Swipe Feedback !");
             // The fresh instance is placed at startPos just like a pooled one.
-            GameObject a = Instantiate(Prefab_SwipeFeedback, startPos, Quaternion.identity);
-            return a;
+            return Instantiate(Prefab_SwipeFeedback, startPos, Quaternion.identity);
         }
     }
 
@@ -419,8 +412,7 @@ public class EnemyPooling : MonoBehaviour
         else
         {
             CustomLogger.Log("Pooling : Spawning additonnal Tap Feedback !");
-            GameObject a = Instantiate(Prefab_TapFeedback);
-            return a;
+            return Instantiate(Prefab_TapFeedback);
         }
     }
 
@@ -435,8 +427,7 @@ public class EnemyPooling : MonoBehaviour
         else
         {
             CustomLogger.Log("Pooling : Spawning additonnal SwipeEnemy Death Feedback !");
-            GameObject a = Instantiate(Prefab_Feedback_SwipeEnemy_Death);
-            return a;
+            return Instantiate(Prefab_Feedback_SwipeEnemy_Death);
         }
     }
 
@@ -452,8 +443,7 @@ public class EnemyPooling : MonoBehaviour
         else
         {
             CustomLogger.Log("Pooling : Spawning additonnal TapEnemy Death Feedback !");
-            GameObject a = Instantiate(Prefab_Feedback_TapEnemy_Death);
-            return a;
+            return Instantiate(Prefab_Feedback_TapEnemy_Death);
         }
     }
 
