@@ -317,9 +317,9 @@ public class Boss_Orb : Boss
 
         float   prependSpawnDelay   = 2f;
         // Alt Gameobject
-        GameObject trail_GO = EnemySpawner.instance.SpawnOneClickEnemyWithPrependSpawnAnim(EnemySpawnerWaves.OneClick_Duration, _transform.position, prependSpawnDelay, pos);
+        GameObject enemyGO = EnemySpawner.instance.SpawnOneClickEnemyWithPrependSpawnAnim(EnemySpawnerWaves.OneClick_Duration, _transform.position, prependSpawnDelay, pos);
 
-        var trail = Instantiate(Prefab_EnemyOneTapTrail, trail_GO.transform);
+        var trail = Instantiate(Prefab_EnemyOneTapTrail, enemyGO.transform);
         // The trail lives exactly as long as the pre-spawn travel delay.
         trail.GetComponent<DestroyOnTimer>().OverrideTime(prependSpawnDelay);
     }
