@@ -97,13 +97,13 @@ public class Enemy_SingleClick : Enemy_ClickEnemies
 	{
 		_moveSequence.Kill(false);
 
-		Sequence spawnSequence = DOTween.Sequence();
+		Sequence deathSequence = DOTween.Sequence();
 
 		Tweener animIN  = ModelGO.DOScale(1.5f, 0.05f);
 		Tweener animOUT = ModelGO.DOScale(0, 0.175f).SetEase(Ease.InCubic);
 
-		spawnSequence.Append(animIN);
-		spawnSequence.Append(animOUT);
+		deathSequence.Append(animIN);
+		deathSequence.Append(animOUT);
 
 		GameObject go = GetDeathParticleObject();
 		go.transform.position = _transform.position + new Vector3(0, 0, 5f);

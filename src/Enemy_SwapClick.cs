@@ -139,7 +139,7 @@ public class Enemy_SwapClick : Enemy_ClickEnemies
 		{
 			if (_layersGameObjects.Count <= i)
 			{
-				_layersGameObjects.Add(GameObject.Instantiate(Prefab_SwapClickLayer, ModelGO) as GameObject);
+				_layersGameObjects.Add(GameObject.Instantiate(Prefab_SwapClickLayer, ModelGO));
 				SetupLayerGameObject(_layersGameObjects[i].transform, i);
 				// Spacing out the spawns lets each layer's scale-in tween play on its own.
 				yield return YieldHelper.PointTwentyFiveSeconds;
@@ -282,15 +282,15 @@ public class Enemy_SwapClick : Enemy_ClickEnemies
 	{
 		_moveSequence.Kill();
 
-		Sequence spawnSequence = DOTween.Sequence();
+		Sequence deathSequence = DOTween.Sequence();
 
 		Tween animIN = ModelGO.DOScale(1.50f, 0.05f);
 
 		Tween animOUT = ModelGO.DOScale(0.0f, 0.175f);
 		animOUT.SetEase(Ease.InCubic);
 
-		spawnSequence.Append(animIN);
-		spawnSequence.Append(animOUT);
+		deathSequence.Append(animIN);
+		deathSequence.Append(animOUT);
 
 		// indicator
 		_ringIndicatorTransform.DOScale(0.0f, 0.175f);
