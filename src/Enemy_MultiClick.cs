@@ -263,8 +263,8 @@ public abstract class Enemy_ClickEnemies : Enemy
         _moveSequence.Kill(false);
         
         // Any RandomMovement added at runtime is removed so the pooled enemy starts without it.
-        RandomMovement randD = GetComponentInChildren<RandomMovement>();
-        Destroy(randD);
+        RandomMovement randomMovement = GetComponentInChildren<RandomMovement>();
+        Destroy(randomMovement);
 
         base.PoolingReset();        
     }
@@ -547,12 +547,12 @@ public class Enemy_MultiClick : Enemy_ClickEnemies
     protected virtual System.Collections.IEnumerator Animation_Hit(UnityEngine.Transform layer)
     {
 
-        DG.Tweening.Sequence spawnSequence = DG.Tweening.DOTween.Sequence();
+        DG.Tweening.Sequence hitSequence = DG.Tweening.DOTween.Sequence();
         DG.Tweening.Tweener animIN = layer.DOScale(layer.localScale.x + .5f, 0.05f);
         DG.Tweening.Tweener animOUT = layer.DOScale(0, 0.175f);
         animOUT.SetEase(DG.Tweening.Ease.InCubic);
-        spawnSequence.Append(animIN);
-        spawnSequence.Append(animOUT);
+        hitSequence.Append(animIN);
+        hitSequence.Append(animOUT);
         
         yield return YieldHelper.PointThreeSeconds;
 
