@@ -182,7 +182,7 @@ public class EnemySpawner_Flickers : MonoBehaviour
 
     void OnClickDeadFlicker(Enemy_ClickEnemies enemy)
     {
-        bool isLeft = (enemy.IsLeft && PlayerManager.isLeft) || PlayerManager.instance.IsMoving;;
+        bool skipKillAll = (enemy.IsLeft && PlayerManager.isLeft) || PlayerManager.instance.IsMoving;
         bool findKill = false;
         
         // Remove from the dynamically updated list
@@ -201,7 +201,7 @@ public class EnemySpawner_Flickers : MonoBehaviour
         {
             // In this case only the tapped enemy is removed: there is no kill-all, respawn or
             // flash.
-            if (isLeft)
+            if (skipKillAll)
             {
                 return;
             }
