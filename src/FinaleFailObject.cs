@@ -46,8 +46,7 @@ public class FinaleFailObject : MonoBehaviour
                 {
                     // Picks a palette index from 1 to 31; the upper bound of Random.Range for ints
                     // is exclusive.
-                    int i = UnityEngine.Random.Range(1, 32);
-                    _palette = (eColorPalettes)i;
+                    _palette = (eColorPalettes)UnityEngine.Random.Range(1, (int)eColorPalettes.Count);
                 }
                 SetColor(PaletteManager.instance.GetPrimaryColor(_palette), 
                     PaletteManager.instance.GetSecondaryColor(_palette), 
@@ -103,7 +102,6 @@ public class FinaleFailObject : MonoBehaviour
         {
             if (rend != null)
             {
-                float alpha = UI_ScoreUpdater.DEFAULT_COLOR_FADE;
                 rend.color = _complementaryWhite;
             }
         }

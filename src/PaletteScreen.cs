@@ -43,7 +43,7 @@ public class PaletteScreen : MonoBehaviour
     paletteOrbs.Clear ();
 
     // Checks the first 32 eColorPalettes values.
-    for (int i = 0; i < 32; ++i)
+    for (int i = 0; i < (int)eColorPalettes.Count; ++i)
     {
       eColorPalettes currentPalette = (eColorPalettes)i;
       if (PaletteManager.instance.IsPaletteUnlocked (currentPalette))
@@ -51,7 +51,7 @@ public class PaletteScreen : MonoBehaviour
         GameObject go = Instantiate (PaletteScreenOrbPrefab, transform);
         go.name = currentPalette.ToString ();
         // The lambda captures loop-locals, so each button keeps its own palette and transform.
-        go.GetComponent<Button> ().onClick.AddListener (() => { OnLanguageSelected (currentPalette, go.transform); });
+        go.GetComponent<Button> ().onClick.AddListener (() => { OnPaletteSelected (currentPalette, go.transform); });
         ColorPaletteButtonPrefabOrbSpawner paletteOrb = go.GetComponent<ColorPaletteButtonPrefabOrbSpawner> ();
         paletteOrb.Initialize (currentPalette);
         paletteOrbs.Add (paletteOrb);
@@ -59,7 +59,7 @@ public class PaletteScreen : MonoBehaviour
     }
   }
 
-  private void OnLanguageSelected (eColorPalettes col, Transform t)
+  private void OnPaletteSelected (eColorPalettes col, Transform t)
   {
     // Clicks made during a colour transition are ignored.
     if (!PaletteManager.instance.IsInColorTransition)

@@ -185,7 +185,7 @@ public class UIColorStore : MonoBehaviour
             RemovePrevious();
 
             // The array length sets both the entry count and the number of scroll screens.
-            ColorEntriesObject = new ColorEntryObject[32];
+            ColorEntriesObject = new ColorEntryObject[(int)eColorPalettes.Count];
             for (int i = 0; i < ColorEntriesObject.Length; i++)
             {
                 GameObject ent = Instantiate(PrefabEntry, _transform);
@@ -210,15 +210,15 @@ public class UIColorStore : MonoBehaviour
         }
         
         // Every palette index is added whether or not it is unlocked.
-        List<eColorPalettes> u = new List<eColorPalettes>(32);
+        List<eColorPalettes> unlockedPalettes = new List<eColorPalettes>((int)eColorPalettes.Count);
         for (int i = 0; i < ColorEntriesObject.Length; i++)
         {
             ColorEntriesObject[i].gameObject.transform.Find("Lock").gameObject.SetActive(!paletteManager.IsPaletteUnlocked((eColorPalettes)i));
             ColorEntriesObject[i].gameObject.transform.Find("Lock").GetComponent<SetColor>().UpdateColor();
-            u.Add((eColorPalettes)i);
+            unlockedPalettes.Add((eColorPalettes)i);
         }
 
-        paletteManager.SetUnlockedPalettes(u);
+        paletteManager.SetUnlockedPalettes(unlockedPalettes);
         
         if (_scrollSnap == null)
         {

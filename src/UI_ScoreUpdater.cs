@@ -144,7 +144,7 @@ public class UI_ScoreUpdater : MonoBehaviour
     /// </summary>
     void OnGameStarted( float delay )
     {
-        if ( (int) ChallengeManager.instance.GetCurrentChallenge( ) == 0 || ChallengeManager.instance.GetCurrentChallenge( ) == eChallenges.Finale )
+        if ( ChallengeManager.instance.GetCurrentChallenge( ) == eChallenges.Intro || ChallengeManager.instance.GetCurrentChallenge( ) == eChallenges.Finale )
         {
             return;
         }
