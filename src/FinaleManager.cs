@@ -362,7 +362,7 @@ public class FinaleManager : MonoBehaviour
         // Holds exactly 16 slots, one per spawned orb.
         _challengeFailedObjects = new GameObject[AMT_CHALLENGE_COMPLETED_FOR_COMPLETION];
         // Scans enum values 0 to 31.
-        for (int i = 0; i < 32; i++)
+        for (int i = 0; i < (int)eChallenges.Count; i++)
         {
             if (ChallengeManager.instance.IsChallengeCompleted((eChallenges)i)
                 && i != (int)eChallenges.Rainbow && i != (int)eChallenges.Tutorial && i != (int)eChallenges.Intro &&
@@ -378,7 +378,7 @@ public class FinaleManager : MonoBehaviour
     private int GetAmountCompletedChallenges()
     {
         int _count = 0;
-        for (int i = 0; i < 32; i++)
+        for (int i = 0; i < (int)eChallenges.Count; i++)
         {
             eChallenges ch = (eChallenges)i;
             if (ChallengeManager.instance.IsChallengeCompleted(ch)

@@ -124,7 +124,7 @@ public class LocalizationManager : MonoBehaviour
   public void GenerateJSON ()
   {
     // Loop on all files
-    for (int fileIt = 0; fileIt < 6; ++fileIt)
+    for (int fileIt = 0; fileIt < (int)eLanguages.Count; ++fileIt)
     {
       // LOAD FILE FOR CURRENT LANGUAGE IF IT EXISTS
       string filePath = Path.Combine (resourcesPath + path, ((eLanguages)fileIt).ToString () + ".txt");

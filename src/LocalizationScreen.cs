@@ -30,7 +30,7 @@ public class LocalizationScreen : MonoBehaviour
     }
 
     // One button for each of the first six eLanguages values.
-    for (int i = 0; i < 6; ++i)
+    for (int i = 0; i < (int)eLanguages.Count; ++i)
     {
       GameObject go = Instantiate (LocalizationTextPrefab, transform);
       // A loop-local copy, so each listener captures its own language instead of the shared i.

@@ -253,7 +253,7 @@ public class UIChallengeStore : MonoBehaviour
         if ( removePrevious == true )
         {
             RemovePrevious( );
-            ChallengeEntriesObject = new ChallengeEntryObject[32];
+            ChallengeEntriesObject = new ChallengeEntryObject[(int)eChallenges.Count];
             for ( int i = 0; i < ChallengeEntriesObject.Length; i++ )
             {
                 GameObject instance = GameObject.Instantiate( PrefabEntry, _transform );
@@ -286,7 +286,7 @@ public class UIChallengeStore : MonoBehaviour
 
         if ( ChallengeEntriesObject != null )
         {
-            for ( int i = 0; i < 32; i++ )
+            for ( int i = 0; i < (int)eChallenges.Count; i++ )
             {
                 // Get lock, check and buy objects
                 Transform lockObject = ChallengeEntriesObject[i].gameObject.transform.Find( "Lock" );
