@@ -40,22 +40,22 @@ public struct SpawnInfo
 	/// Health defaults to 1 and there is no direction. The constructors differ only in these
 	/// defaults.
 	/// </summary>
-	public SpawnInfo(EEnemyType _type, Vector3 _position, bool chainFromPrevious, float _duration, float _delay = 0.1f)
+	public SpawnInfo(EEnemyType _type, Vector3 _position, bool _isOppositeSide, float _duration, float _delay = 0.1f)
 	{
 		type = _type;
 		position = _position;
-		isOppositeSide = chainFromPrevious;
+		isOppositeSide = _isOppositeSide;
 		duration = _duration;
 		timeBeforeSpawn = _delay;
 		direction = Vector2.zero;
 		health = 1;
 	}
 
-	public SpawnInfo(EEnemyType _type, Vector3 _position, bool chainFromPrevious, float _duration, float _delay, int _hp)
+	public SpawnInfo(EEnemyType _type, Vector3 _position, bool _isOppositeSide, float _duration, float _delay, int _hp)
 	{
 		type = _type;
 		position = _position;
-		isOppositeSide = chainFromPrevious;
+		isOppositeSide = _isOppositeSide;
 		duration = _duration;
 		timeBeforeSpawn = _delay;
 		health = _hp;

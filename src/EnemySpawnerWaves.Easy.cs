@@ -13,7 +13,7 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// Created before the switch and handed back only after a case has filled it. The default
 		// branch drops it and returns null instead.
 		SpawnWave spawnWave = new SpawnWave();
-		// The SpawnInfo arguments are, in order: enemy type, spawn offset, chainFromPrevious,
+		// The SpawnInfo arguments are, in order: enemy type, spawn offset, opposite-side flag,
 		// lifetime, delay and hit count. Where the delay is left out, the constructor's default is
 		// used. An explicit 0f means no delay.
 		switch (type)
@@ -23,9 +23,9 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// SpawnSpeed_Fast.
 		case EWaveTypes_Easy.OnlyOneClick_3Directions_1:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
 			spawnWave.AppendSpawnInfo(oneClick_0);
 			spawnWave.AppendSpawnInfo(oneClick_1);
 			spawnWave.AppendSpawnInfo(oneClick_2);
@@ -36,9 +36,9 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// direction leads and which delay each spawn gets.
 		case EWaveTypes_Easy.OnlyOneClick_3Directions_2:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration);
 			// Down is appended first, so its default delay opens the wave. Right and up follow,
 			// each after SpawnSpeed_Fast.
 			spawnWave.AppendSpawnInfo(oneClick_2);
@@ -50,9 +50,9 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// first.
 		case EWaveTypes_Easy.OnlyOneClick_3Directions_3:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
 			// The Append order (right, down, up) differs from the declaration order. The delays
 			// follow each SpawnInfo, not its position in this list.
 			spawnWave.AppendSpawnInfo(oneClick_1);
@@ -63,9 +63,9 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// Appended right, up, down. Only the first entry, right, keeps the default delay.
 		case EWaveTypes_Easy.OnlyOneClick_3Directions_4:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
 			spawnWave.AppendSpawnInfo(oneClick_1);
 			spawnWave.AppendSpawnInfo(oneClick_0);
 			spawnWave.AppendSpawnInfo(oneClick_2);
@@ -76,13 +76,13 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// OnlyOneClick_4Spawn_2 vertically.
 		case EWaveTypes_Easy.OnlyOneClick_4Spawn_1:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Medium);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Medium);
 			// The named direction constants are scaled by OneClick_Distance just as the Vector3
 			// axes are. How far a spawn lands from the centre therefore depends on each constant's
 			// own length.
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
 			spawnWave.AppendSpawnInfo(oneClick_0);
 			spawnWave.AppendSpawnInfo(oneClick_1);
 			spawnWave.AppendSpawnInfo(oneClick_2);
@@ -93,10 +93,10 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// TOP_* diagonals in place of the BOT_* ones, while the delay pattern stays the same.
 		case EWaveTypes_Easy.OnlyOneClick_4Spawn_2:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Medium);
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, TOP_TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Medium);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, TOP_TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
 			spawnWave.AppendSpawnInfo(oneClick_0);
 			spawnWave.AppendSpawnInfo(oneClick_1);
 			spawnWave.AppendSpawnInfo(oneClick_2);
@@ -107,10 +107,10 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// (after the first, which uses the default) and the diagonals wait SpawnSpeed_Fast.
 		case EWaveTypes_Easy.OnlyOneClick_4Spawn_3:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Medium);
-			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Medium);
+			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
 			spawnWave.AppendSpawnInfo(oneClick_0);
 			spawnWave.AppendSpawnInfo(oneClick_1);
 			spawnWave.AppendSpawnInfo(oneClick_2);
@@ -120,10 +120,10 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// This is the vertical mirror of OnlyOneClick_4Spawn_3: down, bottom-right, up, top-right.
 		case EWaveTypes_Easy.OnlyOneClick_4Spawn_4:
 		{
-			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Medium);
-			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClick_1 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClick_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Medium);
+			SpawnInfo oneClick_3 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
 			spawnWave.AppendSpawnInfo(oneClick_0);
 			spawnWave.AppendSpawnInfo(oneClick_1);
 			spawnWave.AppendSpawnInfo(oneClick_2);
@@ -131,43 +131,43 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 			break;
 		}
 		// Rings use Vector3.zero, so they spawn at the origin of the offset and no distance
-		// constant applies. Both rings here are unchained. The second waits SpawnSpeed_Medium.
+		// constant applies. Both rings spawn on the player's side. The second waits SpawnSpeed_Medium.
 		case EWaveTypes_Easy.OnlyRings_One:
 		{
-			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: false, Ring_Duration);
-			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: false, Ring_Duration, SpawnSpeed_Medium);
+			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, false, Ring_Duration);
+			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, false, Ring_Duration, SpawnSpeed_Medium);
 			spawnWave.AppendSpawnInfo(ring_0);
 			spawnWave.AppendSpawnInfo(ring_1);
 			break;
 		}
-		// The second ring sets chainFromPrevious to true, so it is tied to the ring appended just
-		// before it. Its delay is SpawnSpeed_Slow.
+		// The second ring sets the opposite-side flag, so it spawns on the side the player is not
+		// on. Its delay is SpawnSpeed_Slow.
 		case EWaveTypes_Easy.OnlyRings_OneTwo:
 		{
-			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: false, Ring_Duration);
-			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, false, Ring_Duration);
+			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
 			spawnWave.AppendSpawnInfo(ring_0);
 			spawnWave.AppendSpawnInfo(ring_1);
 			break;
 		}
-		// The pattern is unchained, chained, unchained. The third ring sets chainFromPrevious to
-		// false, so it does not link to the second, even though both wait SpawnSpeed_Slow.
+		// The pattern is player's side, opposite side, player's side. The third ring clears the
+		// opposite-side flag, though it waits SpawnSpeed_Slow like the second.
 		case EWaveTypes_Easy.OnlyRings_OneTwoOne:
 		{
-			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: false, Ring_Duration);
-			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
-			SpawnInfo ring_2 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: false, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, false, Ring_Duration);
+			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo ring_2 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, false, Ring_Duration, SpawnSpeed_Slow);
 			spawnWave.AppendSpawnInfo(ring_0);
 			spawnWave.AppendSpawnInfo(ring_1);
 			spawnWave.AppendSpawnInfo(ring_2);
 			break;
 		}
-		// This matches OnlyRings_OneTwo except that the chained ring uses the default delay
+		// This matches OnlyRings_OneTwo except that the opposite-side ring uses the default delay
 		// instead of SpawnSpeed_Slow.
 		case EWaveTypes_Easy.OnlyRings_BothSides:
 		{
-			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: false, Ring_Duration);
-			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration);
+			SpawnInfo ring_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, false, Ring_Duration);
+			SpawnInfo ring_1 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration);
 			spawnWave.AppendSpawnInfo(ring_0);
 			spawnWave.AppendSpawnInfo(ring_1);
 			break;
@@ -177,10 +177,10 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// first rather than after the default delay.
 		case EWaveTypes_Easy.OnlyMultiClick_2Spawn_1:
 		{
-			SpawnInfo multiclick_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.up * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, SpawnSpeed_Medium, 2);
+			SpawnInfo multiclick_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.up * Multiclick_Distance, false, Multiclick_Duration, SpawnSpeed_Medium, 2);
 			// The explicit 0f is there only because the hit count that follows is positional.
 			// Dropping the 0f would shift the 2 into the delay slot.
-			SpawnInfo multiclick_1 = new SpawnInfo(EEnemyType.MultiClick, Vector3.down * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, 0f, 2);
+			SpawnInfo multiclick_1 = new SpawnInfo(EEnemyType.MultiClick, Vector3.down * Multiclick_Distance, false, Multiclick_Duration, 0f, 2);
 			spawnWave.AppendSpawnInfo(multiclick_0);
 			spawnWave.AppendSpawnInfo(multiclick_1);
 			break;
@@ -189,7 +189,7 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// that takes three hits and waits SpawnSpeed_Fast.
 		case EWaveTypes_Easy.OnlyMultiClick_2Spawn_2:
 		{
-			SpawnInfo multiclick_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.right * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, SpawnSpeed_Fast, 3);
+			SpawnInfo multiclick_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.right * Multiclick_Distance, false, Multiclick_Duration, SpawnSpeed_Fast, 3);
 			spawnWave.AppendSpawnInfo(multiclick_0);
 			break;
 		}
@@ -200,13 +200,13 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		{
 			// Swipe offsets use Swipe_Distance, not OneClick_Distance, so the same direction
 			// constant can land at a different radius for a different enemy type.
-			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipe_0);
 			spawnWave.AppendSpawnInfo(swipe_1);
 			spawnWave.AppendSpawnInfo(swipe_2);
@@ -220,13 +220,13 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// through the BOT_* constants with the same delays.
 		case EWaveTypes_Easy.OnlySwipe_2:
 		{
-			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.down * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.down * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipe_0);
 			spawnWave.AppendSpawnInfo(swipe_1);
 			spawnWave.AppendSpawnInfo(swipe_2);
@@ -243,13 +243,13 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		{
 			// Only the first swipe waits SpawnSpeed_Slow. Later entries in this case use either
 			// SpawnSpeed_VeryFast or the default delay.
-			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration);
-			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration);
-			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration);
+			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration);
+			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration);
+			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration);
 			spawnWave.AppendSpawnInfo(swipe_0);
 			spawnWave.AppendSpawnInfo(swipe_1);
 			spawnWave.AppendSpawnInfo(swipe_2);
@@ -263,13 +263,13 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// crosses the horizontal axis. Each step after the first waits SpawnSpeed_VeryFast.
 		case EWaveTypes_Easy.OnlySwipe_4:
 		{
-			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipe_0);
 			spawnWave.AppendSpawnInfo(swipe_1);
 			spawnWave.AppendSpawnInfo(swipe_2);
@@ -283,13 +283,13 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// right to TOP_RIGHT_RIGHT2.
 		case EWaveTypes_Easy.OnlySwipe_5:
 		{
-			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipe_0);
 			spawnWave.AppendSpawnInfo(swipe_1);
 			spawnWave.AppendSpawnInfo(swipe_2);
@@ -304,15 +304,15 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// and ends on up, so there are five ups and four diagonals.
 		case EWaveTypes_Easy.OnlySwipe_6:
 		{
-			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_7 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_8 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_7 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_8 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipe_0);
 			spawnWave.AppendSpawnInfo(swipe_1);
 			spawnWave.AppendSpawnInfo(swipe_2);
@@ -329,15 +329,15 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// five on right.
 		case EWaveTypes_Easy.OnlySwipe_7:
 		{
-			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_7 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipe_8 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_0 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_2 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_4 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_6 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_7 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipe_8 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipe_0);
 			spawnWave.AppendSpawnInfo(swipe_1);
 			spawnWave.AppendSpawnInfo(swipe_2);
@@ -354,12 +354,12 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// enemy types can sit at different radii.
 		case EWaveTypes_Easy.Combo_SwipeOneClick_1:
 		{
-			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_0);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_1);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_2);
@@ -372,12 +372,12 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// end with a single click on down.
 		case EWaveTypes_Easy.Combo_SwipeOneClick_2:
 		{
-			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_0);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_1);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_2);
@@ -390,12 +390,12 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// near up toward right.
 		case EWaveTypes_Easy.Combo_SwipeOneClick_3:
 		{
-			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Slow);
-			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_0);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_1);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_2);
@@ -408,12 +408,12 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// then swipes from BOT_BOT_RIGHT2 toward right.
 		case EWaveTypes_Easy.Combo_SwipeOneClick_4:
 		{
-			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Slow);
-			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickAndSwipe_1 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_2 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_3 = new SpawnInfo(EEnemyType.Swipe, BOT_BOT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_4 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickAndSwipe_5 = new SpawnInfo(EEnemyType.Swipe, BOT_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_0);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_1);
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_2);
@@ -422,17 +422,15 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 			spawnWave.AppendSpawnInfo(oneClickAndSwipe_5);
 			break;
 		}
-		// The ring is the first entry yet sets chainFromPrevious to true, so it has no earlier
-		// spawn in this wave to chain to. What that means depends on how the spawner treats a
-		// chained first entry.
+		// The ring is the first entry and spawns on the side the player is not on.
 		case EWaveTypes_Easy.Combo_SwipeAndRing_1:
 		{
-			SpawnInfo swipeAndRing_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipeAndRing_1 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_4 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipeAndRing_1 = new SpawnInfo(EEnemyType.Swipe, Vector3.up * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_2 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_4 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_5 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipeAndRing_0);
 			spawnWave.AppendSpawnInfo(swipeAndRing_1);
 			spawnWave.AppendSpawnInfo(swipeAndRing_2);
@@ -445,12 +443,12 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// toward right instead of from up.
 		case EWaveTypes_Easy.Combo_SwipeAndRing_2:
 		{
-			SpawnInfo swipeAndRing_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipeAndRing_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_3 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_5 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_0 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipeAndRing_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_3 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_4 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT2 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_5 = new SpawnInfo(EEnemyType.Swipe, Vector3.right * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipeAndRing_0);
 			spawnWave.AppendSpawnInfo(swipeAndRing_1);
 			spawnWave.AppendSpawnInfo(swipeAndRing_2);
@@ -459,16 +457,16 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 			spawnWave.AppendSpawnInfo(swipeAndRing_5);
 			break;
 		}
-		// The ring comes last and chains to the final swipe (TOP_TOP_RIGHT) after
-		// SpawnSpeed_VeryFast. Moving it elsewhere in the Append order changes what it chains to.
+		// The ring comes last, on the side the player is not on, after the final swipe
+		// (TOP_TOP_RIGHT) and SpawnSpeed_VeryFast.
 		case EWaveTypes_Easy.Combo_SwipeAndRing_3:
 		{
-			SpawnInfo swipeAndRing_0 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_Slow);
-			SpawnInfo swipeAndRing_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_4 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, chainFromPrevious: false, Swipe_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo swipeAndRing_5 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_0 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_Slow);
+			SpawnInfo swipeAndRing_1 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_2 = new SpawnInfo(EEnemyType.Swipe, TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_3 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT0_5 * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_4 = new SpawnInfo(EEnemyType.Swipe, TOP_TOP_RIGHT * Swipe_Distance, false, Swipe_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo swipeAndRing_5 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(swipeAndRing_0);
 			spawnWave.AppendSpawnInfo(swipeAndRing_1);
 			spawnWave.AppendSpawnInfo(swipeAndRing_2);
@@ -477,14 +475,14 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 			spawnWave.AppendSpawnInfo(swipeAndRing_5);
 			break;
 		}
-		// Three single clicks lead toward the upper right, and then a ring chains to the last
-		// click after SpawnSpeed_Slow. The ring must stay last for that chain to point at a click.
+		// Three single clicks lead toward the upper right, and then a ring on the side the player
+		// is not on follows the last click after SpawnSpeed_Slow.
 		case EWaveTypes_Easy.Combo_OneClickThenRing_1:
 		{
-			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.up * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_0);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_1);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_2);
@@ -495,10 +493,10 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// lower-right diagonals.
 		case EWaveTypes_Easy.Combo_OneClickThenRing_2:
 		{
-			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, BOT_BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.down * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, BOT_BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_0);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_1);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_2);
@@ -509,10 +507,10 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// between them, which is shorter than in the _1 and _2 variants.
 		case EWaveTypes_Easy.Combo_OneClickThenRing_3:
 		{
-			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_0);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_1);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_2);
@@ -523,10 +521,10 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// differ only in delay, so they appear one after another at the same place.
 		case EWaveTypes_Easy.Combo_OneClickThenRing_4:
 		{
-			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
-			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_Fast);
-			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, SpawnSpeed_Slow);
+			SpawnInfo oneClickThenRing_0 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration);
+			SpawnInfo oneClickThenRing_1 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClickThenRing_2 = new SpawnInfo(EEnemyType.SingleClick, Vector3.right * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_Fast);
+			SpawnInfo oneClickThenRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, SpawnSpeed_Slow);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_0);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_1);
 			spawnWave.AppendSpawnInfo(oneClickThenRing_2);
@@ -537,9 +535,9 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// Only the multi-click carries a hit count. The single clicks leave it out.
 		case EWaveTypes_Easy.Combo_MultiOneClick_1:
 		{
-			SpawnInfo multiclickAndTap_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.up * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, SpawnSpeed_Medium, 2);
-			SpawnInfo multiclickAndTap_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo multiclickAndTap_2 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo multiclickAndTap_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.up * Multiclick_Distance, false, Multiclick_Duration, SpawnSpeed_Medium, 2);
+			SpawnInfo multiclickAndTap_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo multiclickAndTap_2 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_0);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_1);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_2);
@@ -548,9 +546,9 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// This is the vertical mirror of Combo_MultiOneClick_1.
 		case EWaveTypes_Easy.Combo_MultiOneClick_2:
 		{
-			SpawnInfo multiclickAndTap_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.down * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, SpawnSpeed_Medium, 2);
-			SpawnInfo multiclickAndTap_1 = new SpawnInfo(EEnemyType.SingleClick, BOT_BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo multiclickAndTap_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo multiclickAndTap_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.down * Multiclick_Distance, false, Multiclick_Duration, SpawnSpeed_Medium, 2);
+			SpawnInfo multiclickAndTap_1 = new SpawnInfo(EEnemyType.SingleClick, BOT_BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo multiclickAndTap_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_0);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_1);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_2);
@@ -560,26 +558,26 @@ public partial class EnemySpawnerWaves : MonoBehaviour
 		// TOP_RIGHT before it with SpawnSpeed_VeryFast.
 		case EWaveTypes_Easy.Combo_MultiOneClick_3:
 		{
-			SpawnInfo multiclickAndTap_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.right * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, SpawnSpeed_Medium, 2);
-			SpawnInfo multiclickAndTap_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration, SpawnSpeed_VeryFast);
-			SpawnInfo multiclickAndTap_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, chainFromPrevious: false, OneClick_Duration);
+			SpawnInfo multiclickAndTap_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.right * Multiclick_Distance, false, Multiclick_Duration, SpawnSpeed_Medium, 2);
+			SpawnInfo multiclickAndTap_1 = new SpawnInfo(EEnemyType.SingleClick, TOP_RIGHT * OneClick_Distance, false, OneClick_Duration, SpawnSpeed_VeryFast);
+			SpawnInfo multiclickAndTap_2 = new SpawnInfo(EEnemyType.SingleClick, BOT_RIGHT * OneClick_Distance, false, OneClick_Duration);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_0);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_1);
 			spawnWave.AppendSpawnInfo(multiclickAndTap_2);
 			break;
 		}
 		// Three two-hit multi-clicks: right after SpawnSpeed_Medium, then up and down with a 0f
-		// delay so they appear at once. A ring chained to the last of them follows.
+		// delay so they appear at once. A ring on the opposite side follows the last of them.
 		case EWaveTypes_Easy.Combo_MultiClickRing_1:
 		{
-			SpawnInfo multiclickAndRing_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.right * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, SpawnSpeed_Medium, 2);
-			SpawnInfo multiclickAndRing_1 = new SpawnInfo(EEnemyType.MultiClick, Vector3.up * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, 0f, 2);
-			SpawnInfo multiclickAndRing_2 = new SpawnInfo(EEnemyType.MultiClick, Vector3.down * Multiclick_Distance, chainFromPrevious: false, Multiclick_Duration, 0f, 2);
+			SpawnInfo multiclickAndRing_0 = new SpawnInfo(EEnemyType.MultiClick, Vector3.right * Multiclick_Distance, false, Multiclick_Duration, SpawnSpeed_Medium, 2);
+			SpawnInfo multiclickAndRing_1 = new SpawnInfo(EEnemyType.MultiClick, Vector3.up * Multiclick_Distance, false, Multiclick_Duration, 0f, 2);
+			SpawnInfo multiclickAndRing_2 = new SpawnInfo(EEnemyType.MultiClick, Vector3.down * Multiclick_Distance, false, Multiclick_Duration, 0f, 2);
 			// The ring's delay is Multiclick_Duration - Ring_Duration, so the ring ends when the
-			// chained multi-click does. For example, with Multiclick_Duration 3 and Ring_Duration
+			// last multi-click does. For example, with Multiclick_Duration 3 and Ring_Duration
 			// 1 the delay is 2, and the ring lives from 2 to 3. If Ring_Duration ever exceeds
 			// Multiclick_Duration, this delay goes negative.
-			SpawnInfo multiclickAndRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, chainFromPrevious: true, Ring_Duration, Multiclick_Duration - Ring_Duration);
+			SpawnInfo multiclickAndRing_3 = new SpawnInfo(EEnemyType.Ring, Vector3.zero, true, Ring_Duration, Multiclick_Duration - Ring_Duration);
 			spawnWave.AppendSpawnInfo(multiclickAndRing_0);
 			spawnWave.AppendSpawnInfo(multiclickAndRing_1);
 			spawnWave.AppendSpawnInfo(multiclickAndRing_2);
