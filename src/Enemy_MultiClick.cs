@@ -206,10 +206,14 @@ public abstract class Enemy_ClickEnemies : Enemy
 
     /// <summary>
     /// Subscribers to OnClickDeadFlicker are notified on every validated tap, even one that only
-    /// strips a layer.
+    /// strips a layer. A tap validated after the enemy was recycled in the same frame is dropped.
     /// </summary>
     public override void OnFingerTapValidated()
     {
+        if(!_isActive)
+        {
+            return;
+        }
         EnemyHit();
         if(OnClickDeadFlicker != null)
             OnClickDeadFlicker(this);
@@ -233,6 +237,12 @@ public abstract class Enemy_ClickEnemies : Enemy
 
     protected virtual void EnemyDeath()
     {
+        // The death event may end the challenge, which recycles every active enemy, this one
+        // too: it is then in the pool already and does not die again.
+        if(!_isActive)
+        {
+            return;
+        }
         _isActive = false;
 
         StartCoroutine(Animation_Death());

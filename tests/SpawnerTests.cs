@@ -182,6 +182,37 @@ public class SpawnerTests
     }
 
     [Fact]
+    public void AnEnemyTappedInTheFrameItKillsThePlayerIsPooledOnce()
+    {
+        var host = Play(eChallenges.Boss2);
+        var spawner = EnemySpawner.instance;
+        spawner.SpawnOneClickEnemy(false, 1f, Vector3.up * 3f, true);
+        var enemy = Nearest<Enemy_SingleClick>(PlayerTarget + Vector3.up * 3f);
+
+        // Tweens move it after Update, so it kills the player in the frame after it enters the
+        // kill zone: the tap lands in that frame, on a recycled enemy, and scores nothing.
+        WaitFor(host, () => PlayerManager.instance.IsInKillZone(false, enemy.transform.position), 2);
+        int score = Score;
+        host.Down(enemy.transform.position.x, enemy.transform.position.y);
+        Assert.False(PlayerManager.instance.IsAlive);
+        Assert.Equal(score, Score);
+        host.Up();
+        WaitFor(host, () => PlayerManager.instance.IsAlive, 5);
+        var pool = spawner._enemyPooling.Pool_Enemy_SingleClickEnemy;
+        Assert.Single(pool, p => p == enemy);
+
+        // With only that enemy pooled, the next two spawns are two objects, each at its own start.
+        pool.RemoveAll(p => p != enemy);
+        spawner.SpawnOneClickEnemy(false, 4f, Vector3.up * 3f, true);
+        spawner.SpawnOneClickEnemy(true, 4f, Vector3.up * 3f, true);
+        host.Wait(GameHost.FrameTime);
+        var spawned = Live<Enemy_SingleClick>();
+        Assert.Equal(2, spawned.Count);
+        Assert.Contains(spawned, e => e.transform.position.x > 0f);
+        Assert.Contains(spawned, e => e.transform.position.x < 0f);
+    }
+
+    [Fact]
     public void ASwipeKillStartsACombo()
     {
         var host = Play(eChallenges.Boss2);
@@ -431,13 +462,16 @@ public class SpawnerTests
             TapOn(host, Active().First(e => !e.IsLeft));
             Assert.All(Active(), e => Assert.Equal(pace, Pace(e), 3));
         }
-        // Completed on a kill, whose sound comes in the same frame as the end stinger.
+        // Completed on a kill, whose sound comes in the same frame as the end stinger; the end
+        // recycles that enemy, which then goes into the pool only once.
         GameSave.current.stats.game_amt_points = (int)Field(UnityEngine.Object.FindObjectOfType<ChallengeCustomObjectives>(), "_currentTargetScore") - 1;
         var last = Live<Enemy_SingleClick>().First(e => (bool)Field(e, "_isActive"));
         if (last.IsLeft != PlayerManager.isLeft) Cross(host);
         host.Wait(0.3f);
         TapOn(host, last);
         WaitFor(host, () => host.Look().Contains("ChallengeEndStinger"), 1);
+        host.Wait(0.4f);
+        Assert.Single(EnemySpawner.instance._enemyPooling.Pool_Enemy_SingleClickEnemy, p => p == last);
 
         // Leaking: a leak opens and drips swipe enemies from its spot.
         host = Play(eChallenges.Leaking);
